@@ -1,0 +1,27 @@
+using DG.Tweening;
+using System;
+
+public class Floating : IView
+{
+	/// <summary>
+	/// A separate delegate from Poped; assigning one leaves the other unchanged.
+	/// </summary>
+	public Action OnPoped;
+
+	/// <summary>
+	/// The base does nothing, so subclasses override only the hooks they need.
+	/// </summary>
+	public virtual void OnNavigatedTo(PageNavigateInfo navigateInfo)
+	{
+	}
+
+	public virtual void OnForwardTo(PageNavigateInfo navigateInfo)
+	{
+	}
+
+	public virtual void OnBackTo(PageNavigateInfo navigateInfo)
+	{
+	}
+
+	public Action Poped { get; set; }
+}

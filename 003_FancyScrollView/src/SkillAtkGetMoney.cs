@@ -1,0 +1,6 @@
+/// <summary>
+/// Adds no members, so all of its behaviour comes from SkillBase.
+/// </summary>
+public class SkillAtkGetMoney : SkillBase
+{
+}
