@@ -19,7 +19,7 @@ public class FancyGridView<TItemData> : FancyGridView<TItemData, global::FancySc
         // The native constructor runs only after il2cpp_object_new has allocated the object, so
         // this wrapper already holds a valid pointer when it is invoked.
         IntPtr native_exception = default;
-        IntPtr static_cast_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref native_exception);
+        IntPtr static_cast_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out native_exception);
         // A native exception comes back through native_exception rather than being thrown, so it
         // must be rethrown here or it would go unnoticed.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(native_exception);

@@ -25,7 +25,7 @@ public class FancyGridViewCell<TItemData> : FancyGridViewCell<TItemData, global:
         // A null context is passed to the native method as a null pointer; only the cell itself
         // must be non-null.
         IntPtr* void_ptr_ptr = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(context)};
-        IntPtr static_cast_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetContext_Public_Virtual_Final_Void_FancyGridViewContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) void_ptr_ptr, ref native_exception);
+        IntPtr static_cast_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetContext_Public_Virtual_Final_Void_FancyGridViewContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) void_ptr_ptr, out native_exception);
         // Exceptions raised by the native SetContext come back here as managed exceptions.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(native_exception);
     }
@@ -37,7 +37,7 @@ public class FancyGridViewCell<TItemData> : FancyGridViewCell<TItemData, global:
         // The native parameterless constructor runs on the object that this wrapper has just
         // allocated.
         IntPtr native_exception = default;
-        IntPtr static_cast_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref native_exception);
+        IntPtr static_cast_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out native_exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(native_exception);
     }
 

@@ -20,7 +20,7 @@ public class FancyGridViewCell<TItemData, TContext> : FancyScrollRectCell<TItemD
     {
         // The native constructor receives no arguments, so a null argument array is passed.
         IntPtr native_exception = default;
-        IntPtr static_cast_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref native_exception);
+        IntPtr static_cast_ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out native_exception);
         // Native failures are reported through native_exception and rethrown as managed exceptions
         // here.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(native_exception);

@@ -248,7 +248,7 @@ namespace FancyScrollView
                 // Arguments are null because the getter takes none. Any native exception is
                 // written into intPtr rather than thrown, so it must be checked before the result
                 // pointer is used.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyScrollRectContext_get_ScrollDirection_Private_Virtual_Final_New_get_ScrollDirection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyScrollRectContext_get_ScrollDirection_Private_Virtual_Final_New_get_ScrollDirection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 // Must run before unboxing: if the call failed, the returned pointer is not a
                 // valid boxed value.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -266,7 +266,7 @@ namespace FancyScrollView
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyScrollRectContext_get_CalculateScrollSize_Private_Virtual_Final_New_get_Func_1_ValueTuple_2_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyScrollRectContext_get_CalculateScrollSize_Private_Virtual_Final_New_get_Func_1_ValueTuple_2_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 // Checked before the returned pointer is wrapped, so a failed call raises an
                 // exception instead of producing a wrapper around an invalid address.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -295,7 +295,7 @@ namespace FancyScrollView
                 // call.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyScrollRectContext_set_CalculateScrollSize_Private_Virtual_Final_New_set_Void_Func_1_ValueTuple_2_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyScrollRectContext_set_CalculateScrollSize_Private_Virtual_Final_New_set_Void_Func_1_ValueTuple_2_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 // The native setter returns nothing useful, so only the exception slot is
                 // inspected.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -311,7 +311,7 @@ namespace FancyScrollView
                 IntPtr intPtr = default(IntPtr);
                 // Calls the native getter so any logic in it runs, instead of reading the backing
                 // field directly.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyCellGroupContext_get_CellTemplate_Private_Virtual_Final_New_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyCellGroupContext_get_CellTemplate_Private_Virtual_Final_New_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr4 = intPtr3;
                 UnityEngine.GameObject result;
@@ -335,7 +335,7 @@ namespace FancyScrollView
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Passes the template pointer to the native setter; a null template is sent as a
                 // zero pointer.
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyCellGroupContext_set_CellTemplate_Private_Virtual_Final_New_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyCellGroupContext_set_CellTemplate_Private_Virtual_Final_New_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -349,7 +349,7 @@ namespace FancyScrollView
                 IntPtr intPtr = default(IntPtr);
                 // Invokes the native getter for the group count delegate; the delegate itself is
                 // not called here.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyCellGroupContext_get_GetGroupCount_Private_Virtual_Final_New_get_Func_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyCellGroupContext_get_GetGroupCount_Private_Virtual_Final_New_get_Func_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr4 = intPtr3;
                 Il2CppSystem.Func<int> result;
@@ -373,7 +373,7 @@ namespace FancyScrollView
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Stores the group count delegate through the native setter, so any logic in that
                 // setter runs too.
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyCellGroupContext_set_GetGroupCount_Private_Virtual_Final_New_set_Void_Func_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyCellGroupContext_set_GetGroupCount_Private_Virtual_Final_New_set_Void_Func_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -386,7 +386,7 @@ namespace FancyScrollView
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 // Invokes the native getter for the start axis spacing delegate.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyGridViewContext_get_GetStartAxisSpacing_Private_Virtual_Final_New_get_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyGridViewContext_get_GetStartAxisSpacing_Private_Virtual_Final_New_get_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr4 = intPtr3;
                 Il2CppSystem.Func<float> result;
@@ -409,7 +409,7 @@ namespace FancyScrollView
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Stores the start axis spacing delegate through the native setter.
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyGridViewContext_set_GetStartAxisSpacing_Private_Virtual_Final_New_set_Void_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyGridViewContext_set_GetStartAxisSpacing_Private_Virtual_Final_New_set_Void_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -422,7 +422,7 @@ namespace FancyScrollView
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 // Invokes the native getter for the cell size delegate.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyGridViewContext_get_GetCellSize_Private_Virtual_Final_New_get_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyGridViewContext_get_GetCellSize_Private_Virtual_Final_New_get_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr4 = intPtr3;
                 Il2CppSystem.Func<float> result;
@@ -445,7 +445,7 @@ namespace FancyScrollView
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Stores the cell size delegate through the native setter.
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyGridViewContext_set_GetCellSize_Private_Virtual_Final_New_set_Void_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr_FancyScrollView_IFancyGridViewContext_set_GetCellSize_Private_Virtual_Final_New_set_Void_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -474,7 +474,7 @@ namespace FancyScrollView
             IntPtr intPtr = default(IntPtr);
             // The allocation alone does not initialize fields; this call runs the native
             // constructor, and a failure there is raised as a managed exception on the next line.
-            IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(FancyGridViewContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

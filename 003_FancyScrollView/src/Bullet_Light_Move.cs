@@ -253,7 +253,7 @@ public class Bullet_Light_Move : BulletBase
         IntPtr exception = IntPtr.Zero;
         // Any native exception comes back through the out parameter rather than unwinding, and is
         // rethrown as a managed exception on the next line.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Bullet_Light_Move.NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_Void_0), this.Pointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Bullet_Light_Move.NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_Void_0), this.Pointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -265,7 +265,7 @@ public class Bullet_Light_Move : BulletBase
     public unsafe void SelectTarget()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(Bullet_Light_Move.NativeMethodInfoPtr_SelectTarget_Private_Void_0, this.Pointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(Bullet_Light_Move.NativeMethodInfoPtr_SelectTarget_Private_Void_0, this.Pointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -276,7 +276,7 @@ public class Bullet_Light_Move : BulletBase
     public unsafe void OnDamage()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(Bullet_Light_Move.NativeMethodInfoPtr_OnDamage_Private_Void_0, this.Pointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(Bullet_Light_Move.NativeMethodInfoPtr_OnDamage_Private_Void_0, this.Pointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -288,7 +288,7 @@ public class Bullet_Light_Move : BulletBase
     public override unsafe void OnDeath()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Bullet_Light_Move.NativeMethodInfoPtr_OnDeath_Public_Virtual_Void_0), this.Pointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Bullet_Light_Move.NativeMethodInfoPtr_OnDeath_Public_Virtual_Void_0), this.Pointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -300,7 +300,7 @@ public class Bullet_Light_Move : BulletBase
     public unsafe Bullet_Light_Move() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet_Light_Move>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(Bullet_Light_Move.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(Bullet_Light_Move.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

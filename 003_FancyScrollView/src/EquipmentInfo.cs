@@ -347,7 +347,7 @@ public class EquipmentInfo : Il2CppSystem.Object
 			// il2cpp_runtime_invoke returns the int result boxed as a native object. The exception
 			// slot is checked before unboxing, so a failed call throws instead of unboxing a
 			// missing result.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_get_rare_Public_get_Int32_0, intPtr, null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_get_rare_Public_get_Int32_0, intPtr, null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -361,7 +361,7 @@ public class EquipmentInfo : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_get_Isequipped_Public_get_Boolean_0, intPtr, null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_get_Isequipped_Public_get_Boolean_0, intPtr, null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -384,7 +384,7 @@ public class EquipmentInfo : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(info);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(unit);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_Init_Public_Void_EquipmentInfo_Unit_0, intPtr, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_Init_Public_Void_EquipmentInfo_Unit_0, intPtr, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -396,7 +396,7 @@ public class EquipmentInfo : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(EquipmentSave);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_Init_Public_Void_EquipmentSave_0, intPtr, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_Init_Public_Void_EquipmentSave_0, intPtr, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -410,7 +410,7 @@ public class EquipmentInfo : Il2CppSystem.Object
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_InitRandomSKill_Private_Void_0, intPtr, null, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_InitRandomSKill_Private_Void_0, intPtr, null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -423,7 +423,7 @@ public class EquipmentInfo : Il2CppSystem.Object
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_ResetRandomData_Public_Void_0, intPtr, null, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_ResetRandomData_Public_Void_0, intPtr, null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -433,7 +433,7 @@ public class EquipmentInfo : Il2CppSystem.Object
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_InitRandomAttr_Public_Void_0, intPtr, null, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_InitRandomAttr_Public_Void_0, intPtr, null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -443,7 +443,7 @@ public class EquipmentInfo : Il2CppSystem.Object
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = default(IntPtr);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_GetEquipmentSave_Public_EquipmentSave_0, intPtr, null, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_GetEquipmentSave_Public_EquipmentSave_0, intPtr, null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		IntPtr intPtr4 = intPtr3;
 		// A zero return from the native method surfaces as null, so callers must handle a null
@@ -459,7 +459,7 @@ public class EquipmentInfo : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(info);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_ChangeEquipment_Public_Void_EquipmentInfo_0, intPtr, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_ChangeEquipment_Public_Void_EquipmentInfo_0, intPtr, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -471,7 +471,7 @@ public class EquipmentInfo : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(skillBase);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_RemoveSkill_Public_Void_SkillBase_0, intPtr, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_RemoveSkill_Public_Void_SkillBase_0, intPtr, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -483,7 +483,7 @@ public class EquipmentInfo : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(skillBase);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_AddSkill_Public_Void_SkillBase_0, intPtr, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_AddSkill_Public_Void_SkillBase_0, intPtr, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -498,7 +498,7 @@ public class EquipmentInfo : Il2CppSystem.Object
 		// Equals is static natively, so no instance pointer is passed, only the two arguments.
 		// Because the parameters are typed EquipmentInfo, a call with two EquipmentInfo values
 		// binds to this overload rather than to object.Equals(object, object).
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_Equals_Public_Static_Boolean_EquipmentInfo_EquipmentInfo_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr_Equals_Public_Static_Boolean_EquipmentInfo_EquipmentInfo_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boolean result comes back boxed and is unboxed only after the exception check has
 		// passed.
@@ -511,7 +511,7 @@ public class EquipmentInfo : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EquipmentInfo>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(EquipmentInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

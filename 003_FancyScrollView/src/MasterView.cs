@@ -156,7 +156,7 @@ public class MasterView : MonoBehaviour
             nint zero = IntPtr.Zero;
             // The native getter runs in the game's code; the wrapper only forwards the instance
             // pointer and passes no arguments.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Normal_Protected_get_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Normal_Protected_get_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             // The native call reports a thrown exception through this out pointer; checking it
             // right after the call rethrows it on the managed side, before the return value is
             // used.
@@ -174,7 +174,7 @@ public class MasterView : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint zero = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Highlight_Protected_get_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Highlight_Protected_get_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             nint num = intPtr;
             return (num == 0) ? null : Il2CppObjectPool.Get<Image>(num);
@@ -191,7 +191,7 @@ public class MasterView : MonoBehaviour
             nint zero = IntPtr.Zero;
             // Forwards to the native property getter, so this reads whatever that getter returns,
             // which may differ from the _button field.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Button_Protected_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Button_Protected_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             nint num = intPtr;
             return (num == 0) ? null : Il2CppObjectPool.Get<Button>(num);
@@ -206,7 +206,7 @@ public class MasterView : MonoBehaviour
         nint zero = IntPtr.Zero;
         // Forwards to the native Awake; calling it from managed code runs the native body again in
         // addition to Unity's own call.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -217,7 +217,7 @@ public class MasterView : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint zero = IntPtr.Zero;
         // Forwards to the native Refresh; any exception it raises is rethrown by the next line.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -229,7 +229,7 @@ public class MasterView : MonoBehaviour
         nint zero = IntPtr.Zero;
         // Forwards to the native RefreshInfo, which is private on the native side but reachable
         // through this wrapper.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -241,7 +241,7 @@ public class MasterView : MonoBehaviour
         nint zero = IntPtr.Zero;
         // Forwards to the native button handler; calling it directly runs the same native body as
         // a press of the button.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButton_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButton_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -253,7 +253,7 @@ public class MasterView : MonoBehaviour
         nint zero = IntPtr.Zero;
         // The native constructor runs after allocation, so the native fields are only set once
         // this call returns.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 

@@ -25,7 +25,7 @@ public class Mode : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			// Any native exception is returned through num rather than thrown, so it must be
 			// checked before the result is used.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_open_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_open_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native getter returns a boxed bool, so the result is unboxed and read in place;
 			// if the exception check above is skipped and the call failed, this would dereference
@@ -42,7 +42,7 @@ public class Mode : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GetModeRow_Public_get_List_1_ModeRowSub_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GetModeRow_Public_get_List_1_ModeRowSub_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// A null native pointer maps to null; otherwise the pool returns a managed wrapper for
 			// the same native list.
@@ -58,7 +58,7 @@ public class Mode : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GetModeOpenRow_Public_get_ModeOpenRow_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GetModeOpenRow_Public_get_ModeOpenRow_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return (intPtr != 0) ? Il2CppObjectPool.Get<ModeOpenRow>(intPtr) : null;
 		}
@@ -74,7 +74,7 @@ public class Mode : Il2CppSystem.Object
 		{
 			(void*)IL2CPP.ManagedStringToIl2Cpp(type)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_value1_Public_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_value1_Public_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The float comes back boxed and is unboxed the same way as the bool above.
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -90,7 +90,7 @@ public class Mode : Il2CppSystem.Object
 		{
 			(void*)IL2CPP.ManagedStringToIl2Cpp(type)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_value2_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_value2_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -104,7 +104,7 @@ public class Mode : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Mode>.NativeClassPtr))
 	{
 		IntPtr num = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

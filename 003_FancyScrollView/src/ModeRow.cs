@@ -17,7 +17,7 @@ public class ModeRow : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The native constructor must run after allocation; without it the native object's fields
 		// keep their zeroed defaults.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

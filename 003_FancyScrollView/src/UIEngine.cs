@@ -147,7 +147,7 @@ public partial class UIEngine : SceneObject<UIEngine>
 			// allocated or invoked.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCanChangePage_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCanChangePage_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Turns a native exception into a managed one; this must run before obj is used, since
 			// obj holds nothing meaningful after a native throw.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -164,7 +164,7 @@ public partial class UIEngine : SceneObject<UIEngine>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Only a thrown native exception is surfaced; the returned pointer is not read.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -182,7 +182,7 @@ public partial class UIEngine : SceneObject<UIEngine>
 		IntPtr exc = default(IntPtr);
 		// The method pointer comes from a store keyed by the type argument T, so each T gets its
 		// own native instantiation; the static JumpPage pointer field is not used here.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_JumpPage_Public_Task_1_T_PageNavigateInfo_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_JumpPage_Public_Task_1_T_PageNavigateInfo_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero native result becomes null; otherwise the pool hands back a managed wrapper for
 		// the same native Task object.
@@ -198,7 +198,7 @@ public partial class UIEngine : SceneObject<UIEngine>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Find_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Find_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The raw result is converted according to T, which may be a value type or a wrapped
 		// object, so there is no zero-pointer check here as in the Task-returning methods.
@@ -214,7 +214,7 @@ public partial class UIEngine : SceneObject<UIEngine>
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreteFloating_Private_Task_1_Floating_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreteFloating_Private_Task_1_Floating_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Task<Floating>>(obj);
 	}
@@ -227,7 +227,7 @@ public partial class UIEngine : SceneObject<UIEngine>
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePage_Private_Task_1_Page_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePage_Private_Task_1_Page_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Task<Page>>(obj);
 	}
@@ -240,7 +240,7 @@ public partial class UIEngine : SceneObject<UIEngine>
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUIGameObject_Private_Task_1_GameObject_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUIGameObject_Private_Task_1_GameObject_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Task<GameObject>>(obj);
 	}
@@ -253,7 +253,7 @@ public partial class UIEngine : SceneObject<UIEngine>
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(prafabName);
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssetLoadprafab_Private_Task_1_GameObject_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssetLoadprafab_Private_Task_1_GameObject_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Task<GameObject>>(obj);
 	}
@@ -264,7 +264,7 @@ public partial class UIEngine : SceneObject<UIEngine>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TopPageRemoveDoTween_Public_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TopPageRemoveDoTween_Public_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Task>(obj);
 	}
@@ -279,7 +279,7 @@ public partial class UIEngine : SceneObject<UIEngine>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BackgroundPage_Public_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BackgroundPage_Public_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Task>(obj);
 	}
@@ -292,7 +292,7 @@ public partial class UIEngine : SceneObject<UIEngine>
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(Ipage);
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BackgroundPage_Public_Task_Page_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BackgroundPage_Public_Task_Page_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Task>(obj);
 	}

@@ -317,7 +317,7 @@ public class UnitAttrView : MonoBehaviour
 			IntPtr exc = IntPtr.Zero;
 			// This getter has no arguments, so the argument array is null. Any exception thrown
 			// natively is returned in exc instead of propagating.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_get_UserUnit_Private_get_UserUnit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_get_UserUnit_Private_get_UserUnit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Rethrows a native exception as a managed one, so a failure in the native getter
 			// surfaces here and no result is returned.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -335,7 +335,7 @@ public class UnitAttrView : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
 		// Runs the native Awake. Calling it by hand runs the same native code the engine calls.
-		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -347,7 +347,7 @@ public class UnitAttrView : MonoBehaviour
 		IntPtr exc = IntPtr.Zero;
 		// Runs the native OnEnable. Calling it directly does not change whether the component is
 		// enabled.
-		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -359,7 +359,7 @@ public class UnitAttrView : MonoBehaviour
 		IntPtr exc = IntPtr.Zero;
 		// Runs the native Refresh on this object. Any native exception is rethrown on the next
 		// line.
-		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -370,7 +370,7 @@ public class UnitAttrView : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
 		// Runs the native Update once per call, just as the engine's per-frame call does.
-		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -384,7 +384,7 @@ public class UnitAttrView : MonoBehaviour
 			IntPtr exc = IntPtr.Zero;
 			// Unlike _GameFloating, this runs the native getter, so the native code decides what
 			// is returned. A zero result becomes null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_get_GameFloating_Private_get_GameFloating_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_get_GameFloating_Private_get_GameFloating_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr pointer = intPtr;
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameFloating>(pointer);
@@ -401,7 +401,7 @@ public class UnitAttrView : MonoBehaviour
 		// argument, so one slot is enough, and it lives only for this call.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(rectTransform);
-		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_ResetButtonRectBig_Public_Void_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_ResetButtonRectBig_Public_Void_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -415,7 +415,7 @@ public class UnitAttrView : MonoBehaviour
 		// which native method is invoked.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(rectTransform);
-		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_ResetButtonRectSmall_Public_Void_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr_ResetButtonRectSmall_Public_Void_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -426,7 +426,7 @@ public class UnitAttrView : MonoBehaviour
 		IntPtr exc = IntPtr.Zero;
 		// Runs the native constructor on the newly allocated object. Any exception it throws is
 		// rethrown by the next line.
-		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -437,7 +437,7 @@ public class UnitAttrView : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
 		// Invokes the native method bound to _Awake_b__12_0 on this object, with no arguments.
-		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr__Awake_b__12_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UnitAttrView.NativeMethodInfoPtr__Awake_b__12_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

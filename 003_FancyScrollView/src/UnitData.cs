@@ -210,7 +210,7 @@ public class UnitData : Il2CppSystem.Object
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(owner);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }

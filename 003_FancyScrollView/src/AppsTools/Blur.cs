@@ -49,7 +49,7 @@ public class Blur : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
 			// The getter takes no arguments, so a null argument array is passed to the runtime.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mt_Private_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mt_Private_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// A native exception is rethrown here, before the returned pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr objectPtr = returned;
@@ -77,7 +77,7 @@ public class Blur : Il2CppSystem.Object
 			// pointer array.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Mt_Private_set_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Mt_Private_set_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -94,7 +94,7 @@ public class Blur : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(config);
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_BlurInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_BlurInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -109,7 +109,7 @@ public class Blur : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -22,7 +22,7 @@ namespace Cpp2IlInjected
             *ptr = IL2CPP.ManagedStringToIl2Cpp(message);
             // Calls the native constructor on the object allocated above; any native exception
             // lands in num instead of propagating.
-            IL2CPP.il2cpp_runtime_invoke(AnalysisFailedException.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(AnalysisFailedException.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             // Turns a non-zero num into a managed exception, so a failed native constructor
             // surfaces here.
             Il2CppException.RaiseExceptionIfNecessary(num);

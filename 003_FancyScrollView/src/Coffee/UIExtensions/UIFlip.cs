@@ -75,7 +75,7 @@ namespace Coffee.UIExtensions
             // ModifyMesh runs instead of this base method.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_ModifyMesh);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exception);
             // Turns a native exception into a managed throw; without it the failure would pass
             // silently and the call would look successful.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -86,7 +86,7 @@ namespace Coffee.UIExtensions
         public unsafe UIFlip() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIFlip>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -103,7 +103,7 @@ namespace Coffee.UIExtensions
         private unsafe bool InvokeBoolGetter(IntPtr method)
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The getter returns a boxed bool; unboxing reads its value, so a null result would
             // fault here rather than return false.

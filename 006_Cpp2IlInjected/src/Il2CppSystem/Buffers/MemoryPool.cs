@@ -59,7 +59,7 @@ namespace Il2CppSystem.Buffers
             // exception after the call.
             IntPtr exception = default;
             void** args = null;
-            IL2CPP.il2cpp_runtime_invoke(MemoryPool<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MemoryPool<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         // Methods
@@ -71,7 +71,7 @@ namespace Il2CppSystem.Buffers
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             void** args = null;
-            IL2CPP.il2cpp_runtime_invoke(MemoryPool<T>.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MemoryPool<T>.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         // Pointer constructor

@@ -21,7 +21,7 @@ namespace LeTai.SwipeView
         public unsafe CardSwipedToDirectionEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CardSwipedToDirectionEvent>.NativeClassPtr))
         {
             IntPtr exce = default;
-            IL2CPP.il2cpp_runtime_invoke(CardSwipedToDirectionEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exce);
+            IL2CPP.il2cpp_runtime_invoke(CardSwipedToDirectionEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exce);
             Il2CppException.RaiseExceptionIfNecessary(exce);
         }
 

@@ -63,7 +63,7 @@ namespace LeTai.SwipeView
             // data is null.
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(data);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LeftRightSwipeView<T>.NativeMethodInfoPtr_Init_Protected_Virtual_Void_IEnumerable_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exce);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LeftRightSwipeView<T>.NativeMethodInfoPtr_Init_Protected_Virtual_Void_IEnumerable_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exce);
             Il2CppException.RaiseExceptionIfNecessary(exce);
         }
 
@@ -72,7 +72,7 @@ namespace LeTai.SwipeView
         public unsafe LeftRightSwipeView() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LeftRightSwipeView<T>>.NativeClassPtr))
         {
             IntPtr exce = default;
-            IL2CPP.il2cpp_runtime_invoke(LeftRightSwipeView<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exce);
+            IL2CPP.il2cpp_runtime_invoke(LeftRightSwipeView<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exce);
             Il2CppException.RaiseExceptionIfNecessary(exce);
         }
 

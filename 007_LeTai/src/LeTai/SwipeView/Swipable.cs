@@ -22,7 +22,7 @@ namespace LeTai.SwipeView
 			System.IntPtr exc = default(System.IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr_add_removed_Public_add_Void_Action_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr_add_removed_Public_add_Void_Action_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Any exception thrown on the native side is rethrown here as a managed exception
 			// after the call returns.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -37,7 +37,7 @@ namespace LeTai.SwipeView
 			System.IntPtr exc = default(System.IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr_remove_removed_Public_rem_Void_Action_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr_remove_removed_Public_rem_Void_Action_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -53,7 +53,7 @@ namespace LeTai.SwipeView
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = default(System.IntPtr);
 				void** param = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr_get_Data_Public_get_TData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr_get_Data_Public_get_TData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.PointerToValueGeneric<TData>(intPtr2, false, true);
 			}
@@ -71,7 +71,7 @@ namespace LeTai.SwipeView
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = default(System.IntPtr);
 				void** param = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr_get_RectTransform_Internal_get_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr_get_RectTransform_Internal_get_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr3 = intPtr2;
 				RectTransform result;
@@ -93,7 +93,7 @@ namespace LeTai.SwipeView
 				System.IntPtr exc = default(System.IntPtr);
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr_set_RectTransform_Private_set_Void_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr_set_RectTransform_Private_set_Void_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -105,7 +105,7 @@ namespace LeTai.SwipeView
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
 			void** param = null;
-			IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -116,7 +116,7 @@ namespace LeTai.SwipeView
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default(System.IntPtr);
 			void** param = null;
-			IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr_DoTilt_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr_DoTilt_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -174,7 +174,7 @@ namespace LeTai.SwipeView
 			void** param = null;
 			// The native constructor runs after the object has been allocated; an exception there
 			// surfaces here, leaving behind an allocated but unconstructed native object.
-			IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Swipable<TData>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -452,7 +452,7 @@ namespace LeTai.SwipeView
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = default(System.IntPtr);
 				void** param = null;
-				IL2CPP.il2cpp_runtime_invoke(Swipable<TData>._Snap_d__22.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Swipable<TData>._Snap_d__22.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -463,7 +463,7 @@ namespace LeTai.SwipeView
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = default(System.IntPtr);
 				void** param = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Swipable<TData>._Snap_d__22.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Swipable<TData>._Snap_d__22.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(sbyte*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 			}
@@ -481,7 +481,7 @@ namespace LeTai.SwipeView
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					System.IntPtr exc = default(System.IntPtr);
 					void** param = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Swipable<TData>._Snap_d__22.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Swipable<TData>._Snap_d__22.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Object result;
@@ -504,7 +504,7 @@ namespace LeTai.SwipeView
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = default(System.IntPtr);
 				void** param = null;
-				IL2CPP.il2cpp_runtime_invoke(Swipable<TData>._Snap_d__22.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Swipable<TData>._Snap_d__22.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -517,7 +517,7 @@ namespace LeTai.SwipeView
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					System.IntPtr exc = default(System.IntPtr);
 					void** param = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Swipable<TData>._Snap_d__22.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Swipable<TData>._Snap_d__22.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Object result;

@@ -36,7 +36,7 @@ namespace LeTai.TrueShadow.Demo {
                 IntPtr intPtr = IntPtr.Zero;
                 // Runs the native constructor on the newly allocated object; a native exception
                 // comes back through intPtr instead of being thrown.
-                IL2CPP.il2cpp_runtime_invoke(BarGraphBar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(BarGraphBar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 // Turns a non-zero exception pointer into a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }

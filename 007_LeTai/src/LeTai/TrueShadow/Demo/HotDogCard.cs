@@ -37,7 +37,7 @@ namespace LeTai.TrueShadow.Demo {
                 IntPtr intPtr = IntPtr.Zero;
                 // The native constructor runs on the fresh allocation; its exception, if any, is
                 // returned through intPtr.
-                IL2CPP.il2cpp_runtime_invoke(HotDogCard.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(HotDogCard.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -77,7 +77,7 @@ namespace LeTai.TrueShadow.Demo {
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
             // Looks up the override for the object's actual native class, so a subclass version of
             // SetData runs; the call throws if data is null.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HotDogCard.NativeMethodInfoPtr_SetData_Public_Virtual_Void_HotDogSprite_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HotDogCard.NativeMethodInfoPtr_SetData_Public_Virtual_Void_HotDogSprite_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         private static readonly IntPtr NativeFieldInfoPtr_content;

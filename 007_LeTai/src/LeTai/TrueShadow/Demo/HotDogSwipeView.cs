@@ -56,7 +56,7 @@ namespace LeTai.TrueShadow.Demo
 			// Start is virtual, so the method is resolved on this object's runtime class before
 			// the invoke. An override in a native subclass then runs instead of this class's own
 			// body, which is unlike Update, which calls its fixed method directly.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), HotDogSwipeView.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref obj);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), HotDogSwipeView.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
 			// The native call reports failure by writing an exception pointer, not by throwing.
 			// This line turns a nonzero pointer into a managed exception. If it is skipped, errors
 			// inside native code pass silently.
@@ -72,7 +72,7 @@ namespace LeTai.TrueShadow.Demo
 			IntPtr obj = IntPtr.Zero;
 			// Update is invoked through its fixed method pointer with no virtual lookup, so a
 			// subclass cannot redirect it through this wrapper.
-			IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -111,7 +111,7 @@ namespace LeTai.TrueShadow.Demo
 			)
 		{
 			IntPtr obj = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -250,7 +250,7 @@ namespace LeTai.TrueShadow.Demo
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView._RandomSprites_d__8.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView._RandomSprites_d__8.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -261,7 +261,7 @@ namespace LeTai.TrueShadow.Demo
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView._RandomSprites_d__8.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView._RandomSprites_d__8.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// MoveNext returns a boxed bool from the native call; the box is unwrapped here. A
 				// null result would fault, so the native method must always return a value.
@@ -275,7 +275,7 @@ namespace LeTai.TrueShadow.Demo
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView._RandomSprites_d__8.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_LeTai_TrueShadow_Demo_HotDogSprite__get_Current_Private_Virtual_Final_New_get_HotDogSprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView._RandomSprites_d__8.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_LeTai_TrueShadow_Demo_HotDogSprite__get_Current_Private_Virtual_Final_New_get_HotDogSprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// HotDogSprite is wrapped straight from the returned pointer without a null
 					// check, unlike the other getters, which map a zero pointer to null.
@@ -290,7 +290,7 @@ namespace LeTai.TrueShadow.Demo
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView._RandomSprites_d__8.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView._RandomSprites_d__8.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -303,7 +303,7 @@ namespace LeTai.TrueShadow.Demo
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView._RandomSprites_d__8.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView._RandomSprites_d__8.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr num = obj;
 					Il2CppSystem.Object mObject;
@@ -322,7 +322,7 @@ namespace LeTai.TrueShadow.Demo
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView._RandomSprites_d__8.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_LeTai_TrueShadow_Demo_HotDogSprite__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_HotDogSprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView._RandomSprites_d__8.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_LeTai_TrueShadow_Demo_HotDogSprite__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_HotDogSprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr num = obj;
 				Il2CppSystem.Collections.Generic.IEnumerator<HotDogSprite> iEnumerator;
@@ -340,7 +340,7 @@ namespace LeTai.TrueShadow.Demo
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView._RandomSprites_d__8.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView._RandomSprites_d__8.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr num = obj;
 				Il2CppSystem.Collections.IEnumerator mIEnumerator;

@@ -27,7 +27,7 @@ public class KnobValueChangedEvent : UnityEvent<float>
         nint exception = (nint)0L;
         // Allocation happens in the chained constructor; this call runs the native constructor,
         // with null args since it takes none.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         // Rethrows a native constructor failure as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
