@@ -57,6 +57,21 @@ namespace Beautify.Universal
             public MinMaxFloatParameter(IntPtr pointer) : base(pointer)
             {
             }
+
+            public unsafe MinMaxFloatParameter(Vector2 value, float min, float max, bool overrideState = false) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MinMaxFloatParameter>.NativeClassPtr))
+            {
+                IntPtr* args = stackalloc IntPtr[4];
+                args[0] = (IntPtr)(&value);
+                args[1] = (IntPtr)(&min);
+                args[2] = (IntPtr)(&max);
+                args[3] = (IntPtr)(&overrideState);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Vector2_Single_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr_min;
+            private static readonly IntPtr NativeFieldInfoPtr_max;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Vector2_Single_Single_Boolean_0;
         }
 
         public enum BlinkStyle

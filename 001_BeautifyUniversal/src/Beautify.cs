@@ -534,5 +534,66 @@ namespace Beautify.Universal
                 return Il2CppObjectPool.Get<BoolParameter>(num2);
             }
         }
+
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomExclusionZBias;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomAntiflicker;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomResolution;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomCustomize;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomWeight0;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomBoost0;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomWeight1;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomBoost1;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomWeight2;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomBoost2;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomWeight3;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomBoost3;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomWeight4;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomBoost4;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomWeight5;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomBoost5;
+        internal static readonly IntPtr NativeFieldInfoPtr_bloomTint;
+        internal static readonly IntPtr NativeFieldInfoPtr_anamorphicFlaresIntensity;
+        internal static readonly IntPtr NativeFieldInfoPtr_anamorphicFlaresThreshold;
+        internal static readonly IntPtr NativeFieldInfoPtr_anamorphicFlaresTint;
+        internal static readonly IntPtr NativeFieldInfoPtr_anamorphicFlaresVertical;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static Beautify()
+        {
+            Il2CppClassPointerStore<Beautify>.NativeClassPtr = IL2CPP.GetIl2CppClass("BeautifyURP.dll", "Beautify.Universal", "Beautify");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Beautify>.NativeClassPtr);
+            NativeFieldInfoPtr_bloomExclusionZBias = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomExclusionZBias");
+            NativeFieldInfoPtr_bloomAntiflicker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomAntiflicker");
+            NativeFieldInfoPtr_bloomResolution = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomResolution");
+            NativeFieldInfoPtr_bloomCustomize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomCustomize");
+            NativeFieldInfoPtr_bloomWeight0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomWeight0");
+            NativeFieldInfoPtr_bloomBoost0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomBoost0");
+            NativeFieldInfoPtr_bloomWeight1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomWeight1");
+            NativeFieldInfoPtr_bloomBoost1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomBoost1");
+            NativeFieldInfoPtr_bloomWeight2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomWeight2");
+            NativeFieldInfoPtr_bloomBoost2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomBoost2");
+            NativeFieldInfoPtr_bloomWeight3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomWeight3");
+            NativeFieldInfoPtr_bloomBoost3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomBoost3");
+            NativeFieldInfoPtr_bloomWeight4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomWeight4");
+            NativeFieldInfoPtr_bloomBoost4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomBoost4");
+            NativeFieldInfoPtr_bloomWeight5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomWeight5");
+            NativeFieldInfoPtr_bloomBoost5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomBoost5");
+            NativeFieldInfoPtr_bloomTint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "bloomTint");
+            NativeFieldInfoPtr_anamorphicFlaresIntensity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "anamorphicFlaresIntensity");
+            NativeFieldInfoPtr_anamorphicFlaresThreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "anamorphicFlaresThreshold");
+            NativeFieldInfoPtr_anamorphicFlaresTint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "anamorphicFlaresTint");
+            NativeFieldInfoPtr_anamorphicFlaresVertical = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Beautify>.NativeClassPtr, "anamorphicFlaresVertical");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Beautify>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
+        public unsafe Beautify() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Beautify>.NativeClassPtr))
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public Beautify(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

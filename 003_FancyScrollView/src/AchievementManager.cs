@@ -1,5 +1,4 @@
 using FMODUnity;
-using Solronor;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

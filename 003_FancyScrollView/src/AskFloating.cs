@@ -13,7 +13,7 @@ using UnityEngine.UI;
 /// wrapper points at, so a destroyed or zero pointer makes each call throw rather than return a
 /// default.
 /// </summary>
-public class AskFloating : Floating
+public unsafe class AskFloating : Floating
 {
 	private static readonly IntPtr NativeFieldInfoPtr__tip;
 

@@ -33,6 +33,17 @@ public class BulletBase : Il2CppSystem.Object
 		BulletBase.NativeMethodInfoPtr_OnRemoveEffect_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BulletBase>.NativeClassPtr, 100665734);
 		BulletBase.NativeMethodInfoPtr_OnDeath_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BulletBase>.NativeClassPtr, 100665735);
 		BulletBase.NativeMethodInfoPtr_OnRemove_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BulletBase>.NativeClassPtr, 100665736);
+		// The tick's steps, called by BulletManager, are found by name.
+		BulletBase.NativeFieldInfoPtr_ColliderEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BulletBase>.NativeClassPtr, "ColliderEvent");
+		BulletBase.NativeFieldInfoPtr_AttackUnitList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BulletBase>.NativeClassPtr, "AttackUnitList");
+		BulletBase.NativeFieldInfoPtr_IgnoreBoundary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BulletBase>.NativeClassPtr, "IgnoreBoundary");
+		BulletBase.NativeFieldInfoPtr_Clear = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BulletBase>.NativeClassPtr, "Clear");
+		BulletBase.NativeFieldInfoPtr_shouldRemove = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BulletBase>.NativeClassPtr, "shouldRemove");
+		BulletBase.NativeMethodInfoPtr_BornUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BulletBase>.NativeClassPtr, false, "BornUpdate", "System.Void");
+		BulletBase.NativeMethodInfoPtr_FlyUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BulletBase>.NativeClassPtr, false, "FlyUpdate", "System.Void");
+		BulletBase.NativeMethodInfoPtr_LifeUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BulletBase>.NativeClassPtr, false, "LifeUpdate", "System.Void");
+		BulletBase.NativeMethodInfoPtr_DieUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BulletBase>.NativeClassPtr, false, "DieUpdate", "System.Void");
+		BulletBase.NativeMethodInfoPtr_CollideUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BulletBase>.NativeClassPtr, false, "CollideUpdate", "System.Void");
 	}
 
 	[CallerCount(0)]
@@ -272,4 +283,123 @@ public class BulletBase : Il2CppSystem.Object
 	private static readonly IntPtr NativeMethodInfoPtr_OnDeath_Public_Virtual_New_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_OnRemove_Public_Void_0;
+
+	public unsafe ColliderEvent ColliderEvent
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BulletBase.NativeFieldInfoPtr_ColliderEvent));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ColliderEvent>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BulletBase.NativeFieldInfoPtr_ColliderEvent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<Unit> AttackUnitList
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BulletBase.NativeFieldInfoPtr_AttackUnitList));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Unit>>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BulletBase.NativeFieldInfoPtr_AttackUnitList)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe bool IgnoreBoundary
+	{
+		get
+		{
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BulletBase.NativeFieldInfoPtr_IgnoreBoundary));
+		}
+		set
+		{
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BulletBase.NativeFieldInfoPtr_IgnoreBoundary)) = value;
+		}
+	}
+
+	public unsafe bool Clear
+	{
+		get
+		{
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BulletBase.NativeFieldInfoPtr_Clear));
+		}
+		set
+		{
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BulletBase.NativeFieldInfoPtr_Clear)) = value;
+		}
+	}
+
+	public unsafe bool shouldRemove
+	{
+		get
+		{
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BulletBase.NativeFieldInfoPtr_shouldRemove));
+		}
+		set
+		{
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BulletBase.NativeFieldInfoPtr_shouldRemove)) = value;
+		}
+	}
+
+	public virtual unsafe void BornUpdate()
+	{
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BulletBase.NativeMethodInfoPtr_BornUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public virtual unsafe void FlyUpdate()
+	{
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BulletBase.NativeMethodInfoPtr_FlyUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public virtual unsafe void LifeUpdate()
+	{
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BulletBase.NativeMethodInfoPtr_LifeUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public virtual unsafe void DieUpdate()
+	{
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BulletBase.NativeMethodInfoPtr_DieUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public virtual unsafe void CollideUpdate()
+	{
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BulletBase.NativeMethodInfoPtr_CollideUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_ColliderEvent;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AttackUnitList;
+
+	private static readonly IntPtr NativeFieldInfoPtr_IgnoreBoundary;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Clear;
+
+	private static readonly IntPtr NativeFieldInfoPtr_shouldRemove;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BornUpdate_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FlyUpdate_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LifeUpdate_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DieUpdate_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CollideUpdate_Public_Virtual_New_Void_0;
 }

@@ -72,6 +72,11 @@ public class BulletManager : StuffObject<BulletManager>
 			}
 			num++;
 		}
+		// Bullets queued with RemoveBullet leave after the loop, so its indices stay valid.
+		foreach (BulletBase bulletBase in new List<BulletBase>(RemoveHashSet))
+		{
+			RemoveBulletBase(bulletBase);
+		}
 	}
 
 	public void OnFixedUpdataRemoveBullet()

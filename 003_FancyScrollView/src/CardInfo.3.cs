@@ -8,6 +8,106 @@ using UnityEngine.UI;
 
 public partial class CardInfo : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr__bGLayout;
+	private static readonly IntPtr NativeFieldInfoPtr__equipmentImage_BGFX1;
+	private static readonly IntPtr NativeFieldInfoPtr__equipmentImage_BGFX2;
+	private static readonly IntPtr NativeFieldInfoPtr__equipmentImage_EarRing;
+	private static readonly IntPtr NativeFieldInfoPtr__equipmentImage_Effect;
+	private static readonly IntPtr NativeFieldInfoPtr__equipmentImage_Headec;
+	private static readonly IntPtr NativeFieldInfoPtr__equipmentImage_HeadecBack;
+	private static readonly IntPtr NativeFieldInfoPtr__equipmentImage_Shawl;
+	private static readonly IntPtr NativeFieldInfoPtr__equipmentImage_SkinColor;
+	private static readonly IntPtr NativeFieldInfoPtr__equipmentImage_WeaponBack;
+	private static readonly IntPtr NativeFieldInfoPtr__equipmentImage_WeaponBack_1;
+	private static readonly IntPtr NativeFieldInfoPtr__equipmentImage_WeaponRight;
+	private static readonly IntPtr NativeFieldInfoPtr__equipmentImage_WeaponRight_1;
+	private static readonly IntPtr NativeFieldInfoPtr__rareBgImage0;
+	private static readonly IntPtr NativeFieldInfoPtr__rareBgImage6;
+	private static readonly IntPtr NativeMethodInfoPtr_ClearContent_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshBaseContent_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshBuffContent_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshInfo_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshLayout_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshPrefab_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshSlotContent_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BGLayout_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_BGFX1_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_BGFX2_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_Cloth_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_EarRing_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_Effect_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_Eye_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_Glove_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_HairBack_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_Hair_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_HeadecBack_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_Headec_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_Pants_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_Shawl_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_Shoes_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_SkinColor_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_WeaponBack_1_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_WeaponBack_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_WeaponRight_1_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_EquipmentImage_WeaponRight_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_RareBgImage0_Protected_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_RareBgImage6_Protected_get_Image_0;
+
+	static CardInfo()
+	{
+		Il2CppClassPointerStore<CardInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CardInfo");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CardInfo>.NativeClassPtr);
+		NativeFieldInfoPtr__bGLayout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_bGLayout");
+		NativeFieldInfoPtr__equipmentImage_BGFX1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_equipmentImage_BGFX1");
+		NativeFieldInfoPtr__equipmentImage_BGFX2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_equipmentImage_BGFX2");
+		NativeFieldInfoPtr__equipmentImage_EarRing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_equipmentImage_EarRing");
+		NativeFieldInfoPtr__equipmentImage_Effect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_equipmentImage_Effect");
+		NativeFieldInfoPtr__equipmentImage_Headec = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_equipmentImage_Headec");
+		NativeFieldInfoPtr__equipmentImage_HeadecBack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_equipmentImage_HeadecBack");
+		NativeFieldInfoPtr__equipmentImage_Shawl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_equipmentImage_Shawl");
+		NativeFieldInfoPtr__equipmentImage_SkinColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_equipmentImage_SkinColor");
+		NativeFieldInfoPtr__equipmentImage_WeaponBack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_equipmentImage_WeaponBack");
+		NativeFieldInfoPtr__equipmentImage_WeaponBack_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_equipmentImage_WeaponBack_1");
+		NativeFieldInfoPtr__equipmentImage_WeaponRight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_equipmentImage_WeaponRight");
+		NativeFieldInfoPtr__equipmentImage_WeaponRight_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_equipmentImage_WeaponRight_1");
+		NativeFieldInfoPtr__rareBgImage0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_rareBgImage0");
+		NativeFieldInfoPtr__rareBgImage6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, "_rareBgImage6");
+		// Methods are found by name and signature, as no metadata token is known for them.
+		NativeMethodInfoPtr_ClearContent_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "ClearContent", "Void");
+		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "OnDisable", "Void");
+		NativeMethodInfoPtr_RefreshBaseContent_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "RefreshBaseContent", "Void");
+		NativeMethodInfoPtr_RefreshBuffContent_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "RefreshBuffContent", "Void");
+		NativeMethodInfoPtr_RefreshInfo_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "RefreshInfo", "Void");
+		NativeMethodInfoPtr_RefreshLayout_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "RefreshLayout", "Void");
+		NativeMethodInfoPtr_RefreshPrefab_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "RefreshPrefab", "Void");
+		NativeMethodInfoPtr_RefreshSlotContent_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "RefreshSlotContent", "Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "_ctor", "Void");
+		NativeMethodInfoPtr_get_BGLayout_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_BGLayout", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_BGFX1_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_BGFX1", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_BGFX2_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_BGFX2", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_Cloth_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_Cloth", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_EarRing_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_EarRing", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_Effect_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_Effect", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_Eye_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_Eye", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_Glove_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_Glove", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_HairBack_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_HairBack", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_Hair_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_Hair", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_HeadecBack_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_HeadecBack", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_Headec_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_Headec", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_Pants_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_Pants", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_Shawl_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_Shawl", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_Shoes_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_Shoes", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_SkinColor_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_SkinColor", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_WeaponBack_1_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_WeaponBack_1", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_WeaponBack_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_WeaponBack", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_WeaponRight_1_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_WeaponRight_1", "Image");
+		NativeMethodInfoPtr_get_EquipmentImage_WeaponRight_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_EquipmentImage_WeaponRight", "Image");
+		NativeMethodInfoPtr_get_RareBgImage0_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_RareBgImage0", "Image");
+		NativeMethodInfoPtr_get_RareBgImage6_Protected_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardInfo>.NativeClassPtr, false, "get_RareBgImage6", "Image");
+	}
+
 	[CallerCount(0)]
 	public unsafe void OnDisable()
 	{

@@ -4,6 +4,7 @@ using UnityEngine.UI;
 using DG.Tweening;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Il2CppFrameWork.Items;
 
 public partial class CharacterPage : Page
 {

@@ -1,20 +1,12 @@
 using DG.Tweening;
-using EPOOutline;
 using FancyScrollView;
 using FMODUnity;
-using Manager;
-using Reward;
 using Sirenix.OdinInspector;
-using Stage;
-using Unit.TeamSelect;
-using Scholl = Unit.TeamSelect.Scholl;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using Unity.Mathematics;
-using Utage;
-using Window;
 using Slider = UnityEngine.UI.Slider;
+using Il2CppFrameWork.Items;
 
 public partial class CharacterPage : Page
 {

@@ -107,6 +107,7 @@ public class ColliderEvent : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ColliderEvent>.NativeClassPtr);
 		ColliderEvent.NativeFieldInfoPtr_UnitTriggerEnterAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ColliderEvent>.NativeClassPtr, "UnitTriggerEnterAction");
 		ColliderEvent.NativeFieldInfoPtr_ColliderUnitDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ColliderEvent>.NativeClassPtr, "ColliderUnitDict");
+		ColliderEvent.NativeFieldInfoPtr_Colliders = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ColliderEvent>.NativeClassPtr, "Colliders");
 		ColliderEvent.NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ColliderEvent>.NativeClassPtr, 100665749);
 		ColliderEvent.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ColliderEvent>.NativeClassPtr, 100665750);
 	}
@@ -118,4 +119,21 @@ public class ColliderEvent : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	/// <summary>The colliders that this event listens on (BulletManager maps them to their bullet).</summary>
+	public unsafe Il2CppReferenceArray<Collider> Colliders
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ColliderEvent.NativeFieldInfoPtr_Colliders));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Collider>>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ColliderEvent.NativeFieldInfoPtr_Colliders)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_Colliders;
 }

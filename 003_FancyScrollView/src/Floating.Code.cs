@@ -3,6 +3,14 @@ using System;
 
 public class Floating : IView
 {
+	public Floating(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public Floating()
+	{
+	}
+
 	/// <summary>
 	/// A separate delegate from Poped; assigning one leaves the other unchanged.
 	/// </summary>

@@ -84,6 +84,15 @@ public class GameManager : StuffObject<GameManager>
 			// unboxing.
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint* ptr = stackalloc nint[1];
+			*ptr = (nint)(&value);
+			nint exc;
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)GameManager.NativeMethodInfoPtr_set_StageId_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	/// <summary>
@@ -193,6 +202,37 @@ public class GameManager : StuffObject<GameManager>
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(unit);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)GameManager.NativeMethodInfoPtr_InitEnemyUnitBaseData_Public_Void_Unit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void StageStart(bool win, int stageid)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* ptr = stackalloc nint[2];
+		*ptr = (nint)(&win);
+		ptr[1] = (nint)(&stageid);
+		nint exc;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)GameManager.NativeMethodInfoPtr_StageStart_Public_Void_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void StageOver(bool win)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&win);
+		nint exc;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)GameManager.NativeMethodInfoPtr_StageOver_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void JumpStage(int stageid)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&stageid);
+		nint exc;
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr)GameManager.NativeMethodInfoPtr_JumpStage_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

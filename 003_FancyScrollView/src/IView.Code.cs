@@ -3,6 +3,14 @@ using UnityEngine;
 
 public class IView : MonoBehaviour
 {
+	public IView(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public IView()
+	{
+	}
+
 	public void Start()
 	{
 	}

@@ -54,10 +54,14 @@ public class InitPage : Page
 
 	private void Awake()
 	{
+		_gameStartBtn.onClick.AddListener(OnGameStartBtn);
+		_settingButton.onClick.AddListener(OnSettingButton);
+		_exitButton.onClick.AddListener(OnExitButton);
 	}
 
 	private void OnGameStartBtn()
 	{
+		UIEngine.Stuff.JumpPage<LoadSavePage>(new PageNavigateInfo());
 	}
 
 	public override void OnForwardTo(PageNavigateInfo navigateInfo)
@@ -70,6 +74,7 @@ public class InitPage : Page
 
 	public void OnExitButton()
 	{
+		Application.Quit();
 	}
 
 	public void LoadAll()

@@ -204,8 +204,8 @@ public class IslandManager : StuffObject<IslandManager>
 			NativeFieldInfoPtr___u__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_StageIslandGameStart_d__8>.NativeClassPtr, "<>u__4");
 			// Methods are found by metadata token, not by name. The game assembly must be the
 			// build these tokens came from, or the lookup finds a different method or none.
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_StageIslandGameStart_d__8>.NativeClassPtr, 100665311u);
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_StageIslandGameStart_d__8>.NativeClassPtr, 100665312u);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_StageIslandGameStart_d__8>.NativeClassPtr, 100665311);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_StageIslandGameStart_d__8>.NativeClassPtr, 100665312);
 		}
 
 		/// <summary>
@@ -342,8 +342,8 @@ public class IslandManager : StuffObject<IslandManager>
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IslandStageOver_d__10>.NativeClassPtr, "<>4__this");
 			NativeFieldInfoPtr_win = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IslandStageOver_d__10>.NativeClassPtr, "win");
 			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_IslandStageOver_d__10>.NativeClassPtr, "<>u__1");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_IslandStageOver_d__10>.NativeClassPtr, 100665313u);
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_IslandStageOver_d__10>.NativeClassPtr, 100665314u);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_IslandStageOver_d__10>.NativeClassPtr, 100665313);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_IslandStageOver_d__10>.NativeClassPtr, 100665314);
 		}
 
 		/// <summary>
@@ -576,12 +576,12 @@ public class IslandManager : StuffObject<IslandManager>
 		NativeFieldInfoPtr_time = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, "time");
 		// Each of the following tokens binds one native method. Their order has no effect, but
 		// each token must pair with the pointer it is stored in.
-		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, 100665304u);
-		NativeMethodInfoPtr_Initialized_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, 100665305u);
-		NativeMethodInfoPtr_StageIslandGameStart_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, 100665306u);
-		NativeMethodInfoPtr_IslandStageStart_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, 100665307u);
-		NativeMethodInfoPtr_IslandStageOver_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, 100665308u);
-		NativeMethodInfoPtr_FixedUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, 100665309u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, 100665310u);
+		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, 100665304);
+		NativeMethodInfoPtr_Initialized_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, 100665305);
+		NativeMethodInfoPtr_StageIslandGameStart_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, 100665306);
+		NativeMethodInfoPtr_IslandStageStart_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, 100665307);
+		NativeMethodInfoPtr_IslandStageOver_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, 100665308);
+		NativeMethodInfoPtr_FixedUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, 100665309);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IslandManager>.NativeClassPtr, 100665310);
 	}
 }

@@ -126,6 +126,54 @@ public partial class LocalSave : StuffObject<LocalSave>
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + IL2CPP.il2cpp_field_get_offset(LocalSave.__c__DisplayClass7_1<T>.NativeFieldInfoPtr_field_Public___c__DisplayClass7_0_1_T_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        public __c__DisplayClass7_1(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr_userSvaeData;
+
+        private static readonly IntPtr NativeFieldInfoPtr_AsyncSerializeIndex;
+
+        private static readonly IntPtr NativeFieldInfoPtr_byteCount;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TaskCompletionSource;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass7_0_1_T_0;
+
+        static __c__DisplayClass7_1()
+        {
+            Il2CppClassPointerStore<LocalSave.__c__DisplayClass7_1<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LocalSave>.NativeClassPtr, "<>c__DisplayClass7_1`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+        Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LocalSave.__c__DisplayClass7_1<T>>.NativeClassPtr);
+            LocalSave.__c__DisplayClass7_1<T>.NativeFieldInfoPtr_userSvaeData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalSave.__c__DisplayClass7_1<T>>.NativeClassPtr, "userSvaeData");
+            LocalSave.__c__DisplayClass7_1<T>.NativeFieldInfoPtr_AsyncSerializeIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalSave.__c__DisplayClass7_1<T>>.NativeClassPtr, "AsyncSerializeIndex");
+            LocalSave.__c__DisplayClass7_1<T>.NativeFieldInfoPtr_byteCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalSave.__c__DisplayClass7_1<T>>.NativeClassPtr, "byteCount");
+            LocalSave.__c__DisplayClass7_1<T>.NativeFieldInfoPtr_TaskCompletionSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalSave.__c__DisplayClass7_1<T>>.NativeClassPtr, "TaskCompletionSource");
+            LocalSave.__c__DisplayClass7_1<T>.NativeFieldInfoPtr_field_Public___c__DisplayClass7_0_1_T_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalSave.__c__DisplayClass7_1<T>>.NativeClassPtr, "CS$<>8__locals1");
+        }
+    }
+
+    /// <summary>
+    /// The outer closure of Save, linked from __c__DisplayClass7_1; only its type is named here.
+    /// </summary>
+    [Il2CppInterop.Common.Attributes.ObfuscatedName("LocalSave+<>c__DisplayClass7_0`1")]
+    public sealed class __c__DisplayClass7_0<T> : Il2CppSystem.Object
+    {
+        public __c__DisplayClass7_0(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static __c__DisplayClass7_0()
+        {
+            Il2CppClassPointerStore<LocalSave.__c__DisplayClass7_0<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LocalSave>.NativeClassPtr, "<>c__DisplayClass7_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+        Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LocalSave.__c__DisplayClass7_0<T>>.NativeClassPtr);
+        }
     }
 
     /// <summary>

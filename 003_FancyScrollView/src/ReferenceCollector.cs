@@ -54,7 +54,7 @@ public class ReferenceCollector : MonoBehaviour
             string rcKey = rcData.key;
             if (rcKey == key)
             {
-                result = rcData.uObj;
+                result = rcData.gameObject;
             }            
         }
 
@@ -81,7 +81,7 @@ public class ReferenceCollector : MonoBehaviour
             // Skips null keys and keeps the first duplicate, so Add never throws.
             if (rcKey != null && !dict.ContainsKey(rcKey))
             {
-                dict.Add(rcKey, rcData.uObj);
+                dict.Add(rcKey, rcData.gameObject);
             }
         }
     }

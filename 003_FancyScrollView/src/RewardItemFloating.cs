@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using DefaultTools;
 using FMODUnity;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -9,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Text;
-using TimerSystem;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -294,27 +292,27 @@ public class RewardItemFloating : Floating
 		// Methods are resolved by metadata token rather than by name, so methods that share a name
 		// cannot be confused. Each token must match the native method that its field name
 		// describes.
-		RewardItemFloating.NativeMethodInfoPtr_Init_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664752U);
-		RewardItemFloating.NativeMethodInfoPtr_OnForwardTo_Public_Virtual_Void_PageNavigateInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664753U);
-		RewardItemFloating.NativeMethodInfoPtr_InsetEquipmentInfo_Public_Void_EquipmentInfo_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664754U);
-		RewardItemFloating.NativeMethodInfoPtr_GetTransformGetDataInPool_Private_TransformGetData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664755U);
-		RewardItemFloating.NativeMethodInfoPtr_BackTransformGetDataToPool_Private_Void_TransformGetData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664756U);
-		RewardItemFloating.NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664757U);
-		RewardItemFloating.NativeMethodInfoPtr_Move_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664758U);
-		RewardItemFloating.NativeMethodInfoPtr_UpdataNewAnimation_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664759U);
-		RewardItemFloating.NativeMethodInfoPtr_AnimationNew_Private_Void_RewardItemInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664760U);
-		RewardItemFloating.NativeMethodInfoPtr_Animation_Private_Void_RewardItemInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664761U);
-		RewardItemFloating.NativeMethodInfoPtr_RefreshRewardItemContent_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664762U);
-		RewardItemFloating.NativeMethodInfoPtr_RefreshGetPrefab_Private_Void_GameObject_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664763U);
-		RewardItemFloating.NativeMethodInfoPtr_InserMoneyTip_Public_Void_MoneyType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664764U);
-		RewardItemFloating.NativeMethodInfoPtr_AnimationMoney_Private_Void_MoneyViewInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664765U);
-		RewardItemFloating.NativeMethodInfoPtr_UpdataMoneyView_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664766U);
-		RewardItemFloating.NativeMethodInfoPtr_AnimationComplete_Public_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664767U);
-		RewardItemFloating.NativeMethodInfoPtr_ShowMoneyView_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664768U);
-		RewardItemFloating.NativeMethodInfoPtr_ClearAll_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664769U);
-		RewardItemFloating.NativeMethodInfoPtr_GetDotweenAnimationDataInPool_Private_DotweenAnimationData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664770U);
-		RewardItemFloating.NativeMethodInfoPtr_BackDotweenAnimationDataToPool_Private_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664771U);
-		RewardItemFloating.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664772U);
+		RewardItemFloating.NativeMethodInfoPtr_Init_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664752);
+		RewardItemFloating.NativeMethodInfoPtr_OnForwardTo_Public_Virtual_Void_PageNavigateInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664753);
+		RewardItemFloating.NativeMethodInfoPtr_InsetEquipmentInfo_Public_Void_EquipmentInfo_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664754);
+		RewardItemFloating.NativeMethodInfoPtr_GetTransformGetDataInPool_Private_TransformGetData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664755);
+		RewardItemFloating.NativeMethodInfoPtr_BackTransformGetDataToPool_Private_Void_TransformGetData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664756);
+		RewardItemFloating.NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664757);
+		RewardItemFloating.NativeMethodInfoPtr_Move_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664758);
+		RewardItemFloating.NativeMethodInfoPtr_UpdataNewAnimation_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664759);
+		RewardItemFloating.NativeMethodInfoPtr_AnimationNew_Private_Void_RewardItemInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664760);
+		RewardItemFloating.NativeMethodInfoPtr_Animation_Private_Void_RewardItemInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664761);
+		RewardItemFloating.NativeMethodInfoPtr_RefreshRewardItemContent_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664762);
+		RewardItemFloating.NativeMethodInfoPtr_RefreshGetPrefab_Private_Void_GameObject_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664763);
+		RewardItemFloating.NativeMethodInfoPtr_InserMoneyTip_Public_Void_MoneyType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664764);
+		RewardItemFloating.NativeMethodInfoPtr_AnimationMoney_Private_Void_MoneyViewInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664765);
+		RewardItemFloating.NativeMethodInfoPtr_UpdataMoneyView_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664766);
+		RewardItemFloating.NativeMethodInfoPtr_AnimationComplete_Public_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664767);
+		RewardItemFloating.NativeMethodInfoPtr_ShowMoneyView_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664768);
+		RewardItemFloating.NativeMethodInfoPtr_ClearAll_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664769);
+		RewardItemFloating.NativeMethodInfoPtr_GetDotweenAnimationDataInPool_Private_DotweenAnimationData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664770);
+		RewardItemFloating.NativeMethodInfoPtr_BackDotweenAnimationDataToPool_Private_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664771);
+		RewardItemFloating.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating>.NativeClassPtr, 100664772);
 	}
 
 	public unsafe GameObject New
@@ -1367,7 +1365,7 @@ public class RewardItemFloating : Floating
 			// not the outer one.
 			RewardItemFloating.MoneyViewInfo.NativeFieldInfoPtr_moneyType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RewardItemFloating.MoneyViewInfo>.NativeClassPtr, "moneyType");
 			RewardItemFloating.MoneyViewInfo.NativeFieldInfoPtr_money = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RewardItemFloating.MoneyViewInfo>.NativeClassPtr, "money");
-			RewardItemFloating.MoneyViewInfo.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating.MoneyViewInfo>.NativeClassPtr, 100664774U);
+			RewardItemFloating.MoneyViewInfo.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardItemFloating.MoneyViewInfo>.NativeClassPtr, 100664774);
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr_moneyType;

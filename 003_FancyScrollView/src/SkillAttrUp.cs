@@ -68,7 +68,7 @@ public class SkillAttrUp : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(Data));
+		*ptr = (IntPtr)(&Data);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SkillAttrUp.NativeMethodInfoPtr_Init_Public_Void_SkillData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// A failure inside native Init surfaces here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

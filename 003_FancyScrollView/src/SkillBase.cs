@@ -87,7 +87,7 @@ public class SkillBase : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(Data));
+		*ptr = &Data;
 		// The method is resolved against the object's runtime class, so an override in a native
 		// subclass runs instead of the base body. Calling the stored pointer directly would skip
 		// that override.
@@ -417,46 +417,46 @@ public class SkillBase : Il2CppSystem.Object
 		// Methods are looked up by metadata token rather than by name. Each token is tied to the
 		// game assembly these wrappers were built against, so a changed game build can bind a
 		// pointer to a different method.
-		NativeMethodInfoPtr_get_Skillid_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665760u);
-		NativeMethodInfoPtr_get_Groupid_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665761u);
-		NativeMethodInfoPtr_get_damage_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665762u);
-		NativeMethodInfoPtr_get_damageType_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665763u);
-		NativeMethodInfoPtr_Init_Public_Virtual_New_Void_SkillData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665764u);
-		NativeMethodInfoPtr_SkillStart_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665765u);
-		NativeMethodInfoPtr_get_IsSuperpose_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665766u);
-		NativeMethodInfoPtr_Superpose_Public_Void_SkillBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665767u);
-		NativeMethodInfoPtr_get_GetDescLocalization_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665768u);
-		NativeMethodInfoPtr_get_GetSkillDescLocalization_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665769u);
-		NativeMethodInfoPtr_Refresh_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665770u);
-		NativeMethodInfoPtr_OnBeDamage_Public_Virtual_New_Void_Unit_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665771u);
-		NativeMethodInfoPtr_OnAttack_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665772u);
-		NativeMethodInfoPtr_OnAttacked_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665773u);
-		NativeMethodInfoPtr_OnDamage_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665774u);
-		NativeMethodInfoPtr_OnEndDamage_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665775u);
-		NativeMethodInfoPtr_OnDamageed_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665776u);
-		NativeMethodInfoPtr_OnDamageBoom_Public_Virtual_New_Void_Unit_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665777u);
-		NativeMethodInfoPtr_Onkill_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665778u);
-		NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665779u);
-		NativeMethodInfoPtr_OnDeath_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665780u);
-		NativeMethodInfoPtr_OnUnitDestroy_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665781u);
-		NativeMethodInfoPtr_GetSkillSave_Public_SkillSave_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665782u);
-		NativeMethodInfoPtr_GetPercentageBattle_Public_Single_BattleAttr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665783u);
-		NativeMethodInfoPtr_GetFixedBattle_Public_Single_BattleAttr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665784u);
-		NativeMethodInfoPtr_SetPercentageBattle_Protected_Void_BattleAttr_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665785u);
-		NativeMethodInfoPtr_SetFixedBattle_Protected_Void_BattleAttr_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665786u);
-		NativeMethodInfoPtr_RefreshAddBattleAttr_Public_Void_Int32_Single_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665787u);
-		NativeMethodInfoPtr_ClearLocal_FixedBattleAttr_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665788u);
-		NativeMethodInfoPtr_IsLocalFixedAttrToUnitData_Private_Boolean_BattleAttr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665789u);
-		NativeMethodInfoPtr_IsLocalPercentageAttrToUnitData_Private_Boolean_BattleAttr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665790u);
-		NativeMethodInfoPtr_SetLocalFixedAttrToUnitData_Public_Void_BattleAttr_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665791u);
-		NativeMethodInfoPtr_SetLocalPercentageAttrToUnitData_Public_Void_BattleAttr_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665792u);
-		NativeMethodInfoPtr_GetLocalPercentageBattle_Public_Single_BattleAttr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665793u);
-		NativeMethodInfoPtr_GetLocalFixedBattle_Public_Single_BattleAttr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665794u);
-		NativeMethodInfoPtr_SetLocalPercentageBattle_Protected_Void_BattleAttr_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665795u);
-		NativeMethodInfoPtr_SetLocalFixedBattle_Protected_Void_BattleAttr_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665796u);
-		NativeMethodInfoPtr_RefreshLoaclAddBattleAttr_Public_Void_Int32_Single_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665797u);
-		NativeMethodInfoPtr_ClearNullUnitDict_Public_Void_Dictionary_2_Unit_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665798u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665799u);
+		NativeMethodInfoPtr_get_Skillid_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665760);
+		NativeMethodInfoPtr_get_Groupid_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665761);
+		NativeMethodInfoPtr_get_damage_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665762);
+		NativeMethodInfoPtr_get_damageType_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665763);
+		NativeMethodInfoPtr_Init_Public_Virtual_New_Void_SkillData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665764);
+		NativeMethodInfoPtr_SkillStart_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665765);
+		NativeMethodInfoPtr_get_IsSuperpose_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665766);
+		NativeMethodInfoPtr_Superpose_Public_Void_SkillBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665767);
+		NativeMethodInfoPtr_get_GetDescLocalization_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665768);
+		NativeMethodInfoPtr_get_GetSkillDescLocalization_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665769);
+		NativeMethodInfoPtr_Refresh_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665770);
+		NativeMethodInfoPtr_OnBeDamage_Public_Virtual_New_Void_Unit_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665771);
+		NativeMethodInfoPtr_OnAttack_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665772);
+		NativeMethodInfoPtr_OnAttacked_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665773);
+		NativeMethodInfoPtr_OnDamage_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665774);
+		NativeMethodInfoPtr_OnEndDamage_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665775);
+		NativeMethodInfoPtr_OnDamageed_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665776);
+		NativeMethodInfoPtr_OnDamageBoom_Public_Virtual_New_Void_Unit_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665777);
+		NativeMethodInfoPtr_Onkill_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665778);
+		NativeMethodInfoPtr_OnFixedUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665779);
+		NativeMethodInfoPtr_OnDeath_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665780);
+		NativeMethodInfoPtr_OnUnitDestroy_Public_Virtual_New_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665781);
+		NativeMethodInfoPtr_GetSkillSave_Public_SkillSave_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665782);
+		NativeMethodInfoPtr_GetPercentageBattle_Public_Single_BattleAttr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665783);
+		NativeMethodInfoPtr_GetFixedBattle_Public_Single_BattleAttr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665784);
+		NativeMethodInfoPtr_SetPercentageBattle_Protected_Void_BattleAttr_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665785);
+		NativeMethodInfoPtr_SetFixedBattle_Protected_Void_BattleAttr_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665786);
+		NativeMethodInfoPtr_RefreshAddBattleAttr_Public_Void_Int32_Single_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665787);
+		NativeMethodInfoPtr_ClearLocal_FixedBattleAttr_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665788);
+		NativeMethodInfoPtr_IsLocalFixedAttrToUnitData_Private_Boolean_BattleAttr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665789);
+		NativeMethodInfoPtr_IsLocalPercentageAttrToUnitData_Private_Boolean_BattleAttr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665790);
+		NativeMethodInfoPtr_SetLocalFixedAttrToUnitData_Public_Void_BattleAttr_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665791);
+		NativeMethodInfoPtr_SetLocalPercentageAttrToUnitData_Public_Void_BattleAttr_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665792);
+		NativeMethodInfoPtr_GetLocalPercentageBattle_Public_Single_BattleAttr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665793);
+		NativeMethodInfoPtr_GetLocalFixedBattle_Public_Single_BattleAttr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665794);
+		NativeMethodInfoPtr_SetLocalPercentageBattle_Protected_Void_BattleAttr_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665795);
+		NativeMethodInfoPtr_SetLocalFixedBattle_Protected_Void_BattleAttr_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665796);
+		NativeMethodInfoPtr_RefreshLoaclAddBattleAttr_Public_Void_Int32_Single_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665797);
+		NativeMethodInfoPtr_ClearNullUnitDict_Public_Void_Dictionary_2_Unit_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665798);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillBase>.NativeClassPtr, 100665799);
 	}
 
 	public unsafe long handle
@@ -518,11 +518,9 @@ public class SkillBase : Il2CppSystem.Object
 		get
 		{
 			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SkillBase.NativeFieldInfoPtr_Data));
-			// The field holds the struct inline, so this boxes the bytes at the field's address
-			// into a new native object on every read. Boxing copies the value, so edits made
-			// through the returned SkillData do not reach this skill's field, and two reads give
-			// two separate objects.
-			return new SkillData(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SkillData>.NativeClassPtr, ptr));
+			// The field holds the struct inline, so this copies the value at the field's address
+			// on every read; edits made to the returned SkillData do not reach this skill's field.
+			return *(SkillData*)ptr;
 		}
 	}
 

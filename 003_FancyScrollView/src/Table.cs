@@ -19,8 +19,6 @@ using System.Reflection;
 using Cinemachine;
 using MessagePack;
 using UnityEngine.UIElements;
-using Il2CppStateMachine;
-using Il2CppMessagePack;
 
 /// <summary>
 /// Managed wrapper over a native generic table object; it stores no row data itself, and every

@@ -7,6 +7,7 @@ using Il2CppSystem.Collections.Generic;
 using Sirenix.OdinInspector;
 using UnityEngine;
 using UnityEngine.UI;
+using Il2CppFrameWork.Items;
 
 public partial class UpgradeUI : SerializedMonoBehaviour
 {

@@ -59,6 +59,28 @@ public partial class ValidInputField : MonoBehaviour
 		return new Regex("^[U0001F601-U0001F64F」|「U0001F300-U0001F5FF」|「U0001F680-U0001F6FF」|「U0001F1E0-U0001F1FF」|「U00002702-U000027B0」|「U0001f926-U0001f937」|'U00010000-U0010ffff」|「U2600-U2B55」|「U23cf」|「U23e9」|「U231a」|「U3299」|「U3297」|「U303d」|「U00A9」|「U00AE」|「U2122」|「U23F3」|「U24C2」|「U23E9-U23EF」|「U25B6」|「U23F8-U23FA」|✍️|♂️|♀️|👁️🗨️]$").IsMatch(str);
 	}
 
+	// The first character, within the first maxLength characters, that starts an entry of emojiPatten
+	// or that IsEmoji matches; notFound when there is none.
+	private char ReplaceEmoji(string str, int maxLength, char notFound)
+	{
+		string head = (str.Length > maxLength) ? str.Substring(0, System.Math.Max(maxLength, 0)) : str;
+		for (int i = 0; i < head.Length; i++)
+		{
+			foreach (string patten in this.emojiPatten)
+			{
+				if (string.CompareOrdinal(head, i, patten, 0, patten.Length) == 0)
+				{
+					return head[i];
+				}
+			}
+			if (this.IsEmoji(head[i].ToString()))
+			{
+				return head[i];
+			}
+		}
+		return notFound;
+	}
+
 	public InputField myInput;
 
 	public bool onlyChinese;

@@ -75,6 +75,32 @@ public class DictionaryFormatterBase<TKey, TValue, TIntermediate, TEnumerator, T
     : base(pointer) {
   }
 
+  /// <summary>
+  /// Dispatches through the object's virtual table to the concrete formatter's enumerator.
+  /// </summary>
+  [Il2CppInterop.Common.Attributes.CallerCount(0)]
+  public unsafe virtual TEnumerator GetSourceEnumerator(TDictionary source) {
+    nint num;
+    nint* arr = stackalloc nint[1];
+    arr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) source);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSourceEnumerator_Protected_Abstract_Virtual_New_TEnumerator_TDictionary_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arr, out num);
+    Il2CppException.RaiseExceptionIfNecessary(num);
+    return IL2CPP.PointerToValueGeneric<TEnumerator>(ret, false, true);
+  }
+
+  /// <summary>
+  /// Dispatches through the object's virtual table; turns the intermediate collection into the result.
+  /// </summary>
+  [Il2CppInterop.Common.Attributes.CallerCount(0)]
+  public unsafe virtual TDictionary Complete(TIntermediate intermediateCollection) {
+    nint num;
+    nint* arr = stackalloc nint[1];
+    arr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) intermediateCollection);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Complete_Protected_Abstract_Virtual_New_TDictionary_TIntermediate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arr, out num);
+    Il2CppException.RaiseExceptionIfNecessary(num);
+    return IL2CPP.PointerToValueGeneric<TDictionary>(ret, false, true);
+  }
+
   private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_TDictionary_MessagePackSerializerOptions_0;
 
   private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_TDictionary_byref_MessagePackReader_MessagePackSerializerOptions_0;

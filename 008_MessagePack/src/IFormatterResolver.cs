@@ -47,6 +47,13 @@ namespace MessagePack
         public IFormatterResolver(System.IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>
+        /// A managed resolver: its native object is created for its own class.
+        /// </summary>
+        protected IFormatterResolver()
+        {
+        }
         
         /// <summary>
         /// Holds one native method handle per type argument. It is built on first use of each T by

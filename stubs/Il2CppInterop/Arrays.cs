@@ -65,6 +65,17 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public bool Remove(T item) => throw new NotSupportedException();
         public void RemoveAt(int index) => throw new NotSupportedException();
 
+        /// <summary>Wraps a native array of T in the array class that fits T's kind.</summary>
+        public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero) return null;
+            var t = typeof(T);
+            var arrayType = t == typeof(string) ? typeof(Il2CppStringArray)
+                : typeof(Il2CppObjectBase).IsAssignableFrom(t) ? typeof(Il2CppReferenceArray<>).MakeGenericType(t)
+                : typeof(Il2CppStructArray<>).MakeGenericType(t);
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(arrayType, pointer);
+        }
+
         public static implicit operator T[](Il2CppArrayBase<T> array)
         {
             if (array == null) return null;

@@ -68,8 +68,13 @@ namespace Il2CppInterop.Runtime
         static readonly Dictionary<IntPtr, Il2CppMethodBody> Bodies = new Dictionary<IntPtr, Il2CppMethodBody>();
         static readonly IntPtr Zeroes = (IntPtr)NativeMemory.AllocZeroed(4096);
 
-        /// <summary>Every call that reached il2cpp_runtime_invoke, oldest first.</summary>
-        public static readonly List<Il2CppInvocation> Invocations = new List<Il2CppInvocation>();
+        static readonly List<Il2CppInvocation> Calls = new List<Il2CppInvocation>();
+
+        /// <summary>Every call that reached il2cpp_runtime_invoke, oldest first (a copy).</summary>
+        public static List<Il2CppInvocation> Invocations
+        {
+            get { lock (Gate) return new List<Il2CppInvocation>(Calls); }
+        }
 
         /// <summary>Registers what the native method would do when invoked.</summary>
         public static void RegisterBody(IntPtr method, Il2CppMethodBody body)
@@ -398,7 +403,7 @@ namespace Il2CppInterop.Runtime
             Il2CppMethodBody body;
             lock (Gate)
             {
-                Invocations.Add(new Il2CppInvocation { Method = method, Instance = obj, Name = MethodsByHandle.TryGetValue(method, out var m) ? m.Name : null });
+                Calls.Add(new Il2CppInvocation { Method = method, Instance = obj, Name = MethodsByHandle.TryGetValue(method, out var m) ? m.Name : null });
                 if (!Bodies.TryGetValue(method, out body) && m?.GenericOf != null) Bodies.TryGetValue(m.GenericOf.Handle, out body);
             }
             if (body == null) return IntPtr.Zero;

@@ -55,8 +55,11 @@ namespace UnityEngine
         public static void Quit() => QuitRequested = true;
     }
 
-    public class YieldInstruction
+    public class YieldInstruction : Il2CppSystem.Object
     {
+        public YieldInstruction(IntPtr pointer) : base(pointer) { }
+
+        public YieldInstruction() { }
     }
 
     public sealed class WaitForSeconds : YieldInstruction
@@ -76,6 +79,8 @@ namespace UnityEngine
         internal float Wait;
         internal bool Done;
 
+        public Coroutine(IntPtr pointer) : base(pointer) { }
+
         internal Coroutine(MonoBehaviour owner, IEnumerator routine)
         {
             Owner = owner;
@@ -92,6 +97,7 @@ namespace UnityEngine
     {
         static readonly List<MonoBehaviour> Behaviours = new List<MonoBehaviour>();
         static readonly HashSet<MonoBehaviour> Started = new HashSet<MonoBehaviour>();
+        static readonly HashSet<MonoBehaviour> Awoken = new HashSet<MonoBehaviour>();
         static readonly List<Coroutine> Routines = new List<Coroutine>();
 
         /// <summary>Calls a message method (Awake, Start, Update …) on a behaviour, if it has one.</summary>
@@ -107,8 +113,22 @@ namespace UnityEngine
         {
             if (behaviour is null || Behaviours.Contains(behaviour)) return;
             Behaviours.Add(behaviour);
+            Wake(behaviour);
+        }
+
+        /// <summary>As Unity does, a behaviour wakes once its game object is first active in the hierarchy.</summary>
+        static void Wake(MonoBehaviour behaviour)
+        {
+            if (!(behaviour.gameObject is null) && !behaviour.gameObject.activeInHierarchy) return;
+            if (!Awoken.Add(behaviour)) return;
             Send(behaviour, "Awake");
             if (behaviour.isActiveAndEnabled) Send(behaviour, "OnEnable");
+        }
+
+        internal static void Activated(GameObject gameObject)
+        {
+            foreach (var b in gameObject.GetComponentsInChildren<MonoBehaviour>())
+                if (Behaviours.Contains(b)) Wake(b);
         }
 
         internal static void Remove(MonoBehaviour behaviour)

@@ -226,7 +226,11 @@ namespace UnityEngine
 
         public bool activeInHierarchy => active && (transform.parent is null || transform.parent.gameObject.activeInHierarchy);
 
-        public void SetActive(bool value) => active = value;
+        public void SetActive(bool value)
+        {
+            active = value;
+            if (value) PlayerLoop.Activated(this);
+        }
 
         void Attach(Component c)
         {

@@ -39,6 +39,12 @@ public class IMessagePackFormatter<T> : Il2CppObjectBase {
     : base(pointer) {
   }
 
+  /// <summary>
+  /// A managed formatter: its native object is created for its own class.
+  /// </summary>
+  protected IMessagePackFormatter() {
+  }
+
   private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Abstract_Virtual_New_Void_byref_MessagePackWriter_T_MessagePackSerializerOptions_0;
 
   private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_T_byref_MessagePackReader_MessagePackSerializerOptions_0;

@@ -86,7 +86,7 @@ public sealed class NullableUInt64Formatter : Il2CppSystem.Object
         }
         set
         {
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NullableUInt64Formatter.NativeFieldInfoPtr_Instance, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NullableUInt64Formatter.NativeFieldInfoPtr_Instance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

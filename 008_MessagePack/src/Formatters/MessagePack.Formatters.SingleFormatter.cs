@@ -70,7 +70,7 @@ public sealed class SingleFormatter : Il2CppSystem.Object
         }
         set
         {
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(SingleFormatter.NativeFieldInfoPtr_Instance, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(SingleFormatter.NativeFieldInfoPtr_Instance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

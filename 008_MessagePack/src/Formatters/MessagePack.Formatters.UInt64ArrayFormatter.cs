@@ -88,7 +88,7 @@ public sealed class UInt64ArrayFormatter : Il2CppSystem.Object
         }
         set
         {
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(UInt64ArrayFormatter.NativeFieldInfoPtr_Instance, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(UInt64ArrayFormatter.NativeFieldInfoPtr_Instance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

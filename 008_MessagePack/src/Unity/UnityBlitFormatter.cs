@@ -8,7 +8,7 @@ namespace MessagePack.Unity
 {
     public sealed partial class RangeIntFormatter : IMessagePackFormatter<RangeInt>
     {
-        public RangeInt Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
+        public override RangeInt Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
         {
             // A nil cannot become a value-type result, so it is rejected instead of being mapped
             // to a default.
@@ -34,7 +34,7 @@ namespace MessagePack.Unity
 
     public sealed partial class RectIntFormatter : IMessagePackFormatter<RectInt>
     {
-        public RectInt Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
+        public override RectInt Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
         {
             if (reader.TryReadNil())
             {
@@ -56,7 +56,7 @@ namespace MessagePack.Unity
 
     public sealed partial class BoundsIntFormatter : IMessagePackFormatter<BoundsInt>
     {
-        public BoundsInt Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
+        public override BoundsInt Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
         {
             if (reader.TryReadNil())
             {

@@ -17,7 +17,7 @@ namespace MessagePack.Unity
 
         }
 
-        public IMessagePackFormatter<T> GetFormatter<T>()
+        public override IMessagePackFormatter<T> GetFormatter<T>()
         {
             return FormatterCache<T>.Formatter;
         }
@@ -31,6 +31,14 @@ namespace MessagePack.Unity
             public static readonly IMessagePackFormatter<T> Formatter;
 
             /// <summary>
+            /// A formatter object is seen through its interface by a wrapper of that type over it.
+            /// </summary>
+            static IMessagePackFormatter<T> AsFormatter(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase formatter)
+            {
+                return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IMessagePackFormatter<T>>(formatter.Pointer);
+            }
+
+            /// <summary>
             /// A type matching none of the checks leaves Formatter null, which signals that this
             /// resolver does not handle it.
             /// </summary>
@@ -38,66 +46,66 @@ namespace MessagePack.Unity
             {
                 if (typeof(T) == typeof(UnityEngine.Vector2))
                 {
-                    // The cast holds because the check above proves T is exactly the type this
+                    // The view holds because the check above proves T is exactly the type this
                     // formatter handles.
-                    Formatter = (IMessagePackFormatter<T>)new Vector2Formatter();
+                    Formatter = AsFormatter(new Vector2Formatter());
                     return;
                 }
                 if (typeof(T) == typeof(UnityEngine.Vector3))
                 {
-                    Formatter = (IMessagePackFormatter<T>)new Vector3Formatter();
+                    Formatter = AsFormatter(new Vector3Formatter());
                     return;
                 }
                 if (typeof(T) == typeof(UnityEngine.Vector4))
                 {
-                    Formatter = (IMessagePackFormatter<T>)new Vector4Formatter();
+                    Formatter = AsFormatter(new Vector4Formatter());
                     return;
                 }
                 if (typeof(T) == typeof(UnityEngine.Quaternion))
                 {
-                    Formatter = (IMessagePackFormatter<T>)new QuaternionFormatter();
+                    Formatter = AsFormatter(new QuaternionFormatter());
                     return;
                 }
                 if (typeof(T) == typeof(UnityEngine.Color))
                 {
-                    Formatter = (IMessagePackFormatter<T>)new ColorFormatter();
+                    Formatter = AsFormatter(new ColorFormatter());
                     return;
                 }
                 if (typeof(T) == typeof(UnityEngine.Bounds))
                 {
-                    Formatter = (IMessagePackFormatter<T>)new BoundsFormatter();
+                    Formatter = AsFormatter(new BoundsFormatter());
                     return;
                 }
                 if (typeof(T) == typeof(UnityEngine.Rect))
                 {
-                    Formatter = (IMessagePackFormatter<T>)new RectFormatter();
+                    Formatter = AsFormatter(new RectFormatter());
                     return;
                 }
                 if (typeof(T) == typeof(UnityEngine.Vector2Int))
                 {
-                    Formatter = (IMessagePackFormatter<T>)new Vector2IntFormatter();
+                    Formatter = AsFormatter(new Vector2IntFormatter());
                     return;
                 }
                 if (typeof(T) == typeof(UnityEngine.Vector3Int))
                 {
-                    Formatter = (IMessagePackFormatter<T>)new Vector3IntFormatter();
+                    Formatter = AsFormatter(new Vector3IntFormatter());
                     return;
                 }
                 if (typeof(T) == typeof(UnityEngine.RangeInt))
                 {
-                    Formatter = (IMessagePackFormatter<T>)new RangeIntFormatter();
+                    Formatter = AsFormatter(new RangeIntFormatter());
                     return;
                 }
                 // RectInt and BoundsInt read nested vectors through the options' resolver, so that
                 // resolver must also reach the Vector2Int and Vector3Int entries.
                 if (typeof(T) == typeof(UnityEngine.RectInt))
                 {
-                    Formatter = (IMessagePackFormatter<T>)new RectIntFormatter();
+                    Formatter = AsFormatter(new RectIntFormatter());
                     return;
                 }
                 if (typeof(T) == typeof(UnityEngine.BoundsInt))
                 {
-                    Formatter = (IMessagePackFormatter<T>)new BoundsIntFormatter();
+                    Formatter = AsFormatter(new BoundsIntFormatter());
                     return;
                 }
             }

@@ -35,7 +35,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
 
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        System.Collections.IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class IList<T> : IEnumerable<T>
@@ -86,6 +86,12 @@ namespace Il2CppSystem.Collections.Generic
         public T[] ToArray() => Items.ToArray();
 
         public T Find(Predicate<T> match) => Items.Find(x => match.Invoke(x));
+
+        /// <summary>The native struct enumerator, seen as a boxed value.</summary>
+        public class Enumerator : ValueType
+        {
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
     }
 
     public class HashSet<T> : IEnumerable<T>
@@ -171,6 +177,17 @@ namespace Il2CppSystem.Collections.Generic
 
         public Dictionary() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr)) { }
 
+        /// <summary>The native key view; the game's state machines keep its enumerator in a field.</summary>
+        public class KeyCollection : Object
+        {
+            public KeyCollection(IntPtr pointer) : base(pointer) { }
+
+            public class Enumerator : ValueType
+            {
+                public Enumerator(IntPtr pointer) : base(pointer) { }
+            }
+        }
+
         System.Collections.Generic.Dictionary<TKey, TValue> Items => ManagedState<System.Collections.Generic.Dictionary<TKey, TValue>>.Of(Pointer);
 
         public int Count => Items.Count;
@@ -200,7 +217,13 @@ namespace Il2CppSystem.Collections.Generic
             foreach (var kv in Items) yield return new KeyValuePair<TKey, TValue>(kv.Key, kv.Value);
         }
 
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        System.Collections.IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+        /// <summary>The native struct enumerator, seen as a boxed value.</summary>
+        public class Enumerator : ValueType
+        {
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
     }
 }
 

@@ -10,7 +10,7 @@ using Sirenix.Utilities;
 using UnityEngine;
 using UnityEngine.UI;
 using FMODUnity;
-namespace Dradelio.Lobby;
+
 public partial class GamePage : Page
 {
 	[CallerCount(0)]

@@ -27,7 +27,7 @@ public class Context : Il2CppSystem.Object
         set
         {
             // An int is a value type, so it is stored directly with no write barrier.
-            nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIndex);
+            nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIndex);
             *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)num) = value;
         }
     }
@@ -44,7 +44,7 @@ public class Context : Il2CppSystem.Object
         set
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCellClicked);
+            nint num2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnCellClicked);
             // Assigning null clears the handler by storing a zero pointer.
             nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The delegate reference is stored through the write barrier so the garbage collector

@@ -76,7 +76,7 @@ public class ItemData : Il2CppSystem.Object
         set
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Message_k__BackingField);
+            nint num2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Message_k__BackingField);
             // A write barrier is used instead of a raw store so the garbage collector sees the new
             // string reference.
             IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (int)num2), IL2CPP.ManagedStringToIl2Cpp(value));

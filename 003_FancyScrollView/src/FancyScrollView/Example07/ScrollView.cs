@@ -160,7 +160,7 @@ public class ScrollView : FancyScrollRect<ItemData, Context>
         set
         {
             // A float is a value type, so a plain store is enough and no write barrier is needed.
-            nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellSize);
+            nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellSize);
             *(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)num) = value;
         }
     }
@@ -177,7 +177,7 @@ public class ScrollView : FancyScrollRect<ItemData, Context>
         set
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint num2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellPrefab);
+            nint num2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellPrefab);
             // A null value stores a zero pointer.
             nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The reference store goes through the write barrier so the garbage collector tracks

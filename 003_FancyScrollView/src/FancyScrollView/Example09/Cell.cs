@@ -20,14 +20,14 @@ namespace FancyScrollView.Example09
         {
             data = itemData;
 
-            // A new handler is added on every call and none is removed.
-            itemData.Image.OnChange += (result) =>
+            // The texture at the item's Url is loaded, or taken from the cache, on every call.
+            TextureLoader.Load(itemData.Url, (result) =>
             {
                 title.text = result.Item1;
                 description.text = "Manual Play";
                 image.texture = result.Item2;
-            };
-            title.text = itemData.Message;
+            });
+            title.text = itemData.Title;
             description.text = "Manual Play";
         }
 
@@ -37,7 +37,7 @@ namespace FancyScrollView.Example09
             // Only siblings carrying a Cell count, so other children of the parent never affect
             // min or max. The query is lazy and is enumerated twice; with no Cell siblings Min
             // throws.
-            var transforms = p.Cast<Transform>().Select(t => t.GetComponent<Cell>()).Where(c => c != null);
+            var transforms = Enumerable.Cast<Transform>(p).Select(t => t.GetComponent<Cell>()).Where(c => c != null);
             var min = transforms.Min(c => c.Index);
             var max = transforms.Max(c => c.Index);
             // Cells between the first and last index hide the title's parent object, label and

@@ -117,7 +117,7 @@ public sealed class AzureCelestialBody : Il2CppSystem.Object
 		NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzureCelestialBody>.NativeClassPtr, "type");
 		NativeFieldInfoPtr_behaviour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzureCelestialBody>.NativeClassPtr, "behaviour");
 		NativeFieldInfoPtr_distance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzureCelestialBody>.NativeClassPtr, "distance");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AzureCelestialBody>.NativeClassPtr, 100668782u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AzureCelestialBody>.NativeClassPtr, 100668782);
 	}
 
 	/// <summary>

@@ -44,47 +44,21 @@ public partial class ScrollView : UIBehaviour, ICanvasElement, ILayoutElement, I
     }//Reset()
 
 
-    public enum ScrollbarVisibility
-    {
-        Permanent,
-        AutoHide,
-        AutoHideAndExpandViewport,
-    }
-
-    [Serializable]
-    public class ScrollRectEvent : UnityEvent<Vector2> { }
-    [Serializable]
-    public class ScrollRenderEvent : UnityEvent<GameObject,int> { }
-
-
-    [SerializeField] private ScrollRenderEvent m_OnItemRender = new ScrollRenderEvent();
     public ScrollRenderEvent onItemRender { get { return m_OnItemRender; } set { m_OnItemRender = value; } }
 
-    [Header("----MyCoding----")]
-
-    [Tooltip("横スクロールバー表示設定")]
-    [SerializeField] private ScrollbarVisibility m_HorizontalScrollbarVisibility = ScrollbarVisibility.AutoHide;
     public ScrollbarVisibility horizontalScrollbarVisibility { get { return m_HorizontalScrollbarVisibility; } }
 
-    [Tooltip("縦スクロールバー表示設定")]
-    [SerializeField] private ScrollbarVisibility m_VerticalScrollbarVisibility = ScrollbarVisibility.AutoHide;
     public ScrollbarVisibility verticalScrollbarVisibility { get { return m_VerticalScrollbarVisibility; } }
 
-    [Tooltip("横スクロールバーが包まれた時に並ぶ間隔")]
-    [SerializeField] private float m_HorizontalScrollbarSpacing = 0;
     public float horizontalScrollbarSpacing { get { return m_HorizontalScrollbarSpacing; } }
 
-    [Tooltip("縦スクロールバーが包まれた時に並ぶ間隔")]
-    [SerializeField] private float m_VerticalScrollbarSpacing = 0;
     public float verticalScrollbarSpacing { get { return m_VerticalScrollbarSpacing; } }
 
-    [SerializeField] private ScrollRectEvent m_OnValueChanged = new ScrollRectEvent();
     public ScrollRectEvent onValueChanged { get { return m_OnValueChanged; } set { m_OnValueChanged = value; } }
 
-    [NonSerialized] private RectTransform m_Rect;
     private RectTransform rectTransform { get { if (m_Rect == null) m_Rect = GetComponent<RectTransform>(); return m_Rect; } }
 
-    public Vector2 velocity { get { return m_Beginning; } }//移動速度
+    public Vector2 velocity { get { return m_Velocity; } }//移動速度
 
     protected ScrollView()
     { }
@@ -102,6 +76,18 @@ public partial class ScrollView : UIBehaviour, ICanvasElement, ILayoutElement, I
     [HideInInspector]
     float rectCachedTotalSize = 0;
     float rectCachedItemSizeUnit = 0;
+
+    // The items laid out by this view; collected from the content's children when empty.
+    System.Collections.Generic.List<RectTransform> items;
+
+    bool horizontal { get { return m_MotionType == MotionType.Horizontal; } }
+
+    void UpdatePrevData()
+    {
+        m_PrevPosition = content == null ? Vector2.zero : content.anchoredPosition;
+        m_PrevViewBounds = m_ViewBounds;
+        m_PrevContentBounds = m_ContentBounds;
+    }
 
     private void UpdateCachedData()
     {
@@ -275,7 +261,7 @@ public partial class ScrollView : UIBehaviour, ICanvasElement, ILayoutElement, I
                 // The listener receives the reused entry and its list index. It is expected to
                 // fill the entry with the data for that index.
                 if (onItemRender != null)
-                    onItemRender.Invoke(recycleItem.gameObject, updateStartIndex);
+                    onItemRender.Invoke(updateStartIndex, recycleItem);
 
                 recycleItem.localScale = Vector3.one;
 
@@ -317,7 +303,7 @@ public partial class ScrollView : UIBehaviour, ICanvasElement, ILayoutElement, I
 
                 
                 if (onItemRender != null)
-                    onItemRender.Invoke(recycleItem.gameObject, updateStartIndex);
+                    onItemRender.Invoke(updateStartIndex, recycleItem);
 
                 recycleItem.localScale = Vector3.one;
 
@@ -379,24 +365,22 @@ public partial class ScrollView : UIBehaviour, ICanvasElement, ILayoutElement, I
         
     }
 
-    public event Action OnBegineDragEvent;
     public void OnBeginDrag(PointerEventData eventData)
     {
         if (!IsActive())
             return;
 
         if (OnBegineDragEvent != null)
-            OnBegineDragEvent();
+            OnBegineDragEvent.Invoke();
     }//OnBeginDrag()
 
-    public event Action OnEndDragEvent;
     public virtual void OnEndDrag(PointerEventData eventData)
     {
         if (!IsActive())
             return;
 
         if (OnEndDragEvent != null)
-            OnEndDragEvent();
+            OnEndDragEvent.Invoke();
     }//OnEndDrag()
 
 }

@@ -38,7 +38,7 @@ public class CardSwipedEvent : UnityEvent<Vector2>
         IntPtr* intPtr = null;
         // The native constructor takes no arguments, so a null argument array is passed.
         IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
         // A native exception comes back through value and is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(value);
     }

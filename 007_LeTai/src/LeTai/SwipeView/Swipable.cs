@@ -120,6 +120,20 @@ namespace LeTai.SwipeView
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
+		/// <summary>
+		/// Abstract on the native side; resolved on the object's own class, so a card's override
+		/// (HotDogCard.SetData) runs.
+		/// </summary>
+		public virtual void SetData(TData data)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr exc = default(System.IntPtr);
+			void** ptr = stackalloc void*[1];
+			*ptr = (object)data is Il2CppSystem.ValueType boxed ? (void*)IL2CPP.il2cpp_object_unbox(boxed.Pointer) : (void*)IL2CPP.Il2CppObjectBaseToPtr((object)data as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Swipable<TData>.NativeMethodInfoPtr_SetData_Public_Abstract_Virtual_New_Void_TData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		static Swipable()
 		{
 			// The native generic class is closed over TData at run time by building the open type

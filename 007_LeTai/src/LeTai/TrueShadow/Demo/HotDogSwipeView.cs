@@ -76,6 +76,20 @@ namespace LeTai.TrueShadow.Demo
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
+		/// <summary>
+		/// The view's handler for a card that left to the left or right; the direction goes by
+		/// value in the single argument slot.
+		/// </summary>
+		public unsafe void OnSwipeToDirection(SwipeDirection direction)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IntPtr obj = IntPtr.Zero;
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = (IntPtr) (&direction);
+			IL2CPP.il2cpp_runtime_invoke(HotDogSwipeView.NativeMethodInfoPtr_OnSwipeToDirection_Private_Void_SwipeDirection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out obj);
+			Il2CppException.RaiseExceptionIfNecessary(obj);
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 215597, XrefRangeEnd = 215603,
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -87,7 +101,7 @@ namespace LeTai.TrueShadow.Demo
 				HotDogSwipeView.NativeMethodInfoPtr_RandomSprites_Private_IEnumerable_1_HotDogSprite_0
 			  , IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)
 			  , (void**) null
-			  , ref exception
+			  , out exception
 			);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr num = obj;

@@ -1,0 +1,8 @@
+namespace FancyScrollView.Example06
+{
+    public enum MovementDirection
+    {
+        LEFT,
+        RIGHT
+    }
+}

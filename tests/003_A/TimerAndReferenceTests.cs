@@ -1,0 +1,82 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The frame's plain scripts: the waiters that TimeWaiterManager runs each Update, and
+    /// ReferenceCollector's lookups by key.</summary>
+    [Collection("Engine")]
+    public class TimerAndReferenceTests
+    {
+        [Fact]
+        public void WaitersRunOnceTheirTimeOrFrameComesAndLeaveTheList()
+        {
+            var manager = new GameObject("Timers").AddComponent<TimeWaiterManager>();
+            int frames = 0, timeouts = 0;
+            manager.frameWaiters.Add(new TimeWaiterManager.FrameWaiter { targetFrame = 3, action = () => frames++ });
+            manager.waiters.Add(new TimeWaiterManager.Waiter { targetTime = DateTime.UtcNow.AddSeconds(-1), timeoutAction = () => timeouts++ });
+            var later = new TimeWaiterManager.Waiter { targetTime = DateTime.UtcNow.AddHours(1), timeoutAction = () => timeouts += 10 };
+            manager.waiters.Add(later);
+
+            PlayerLoop.Send(manager, "Update");
+            PlayerLoop.Send(manager, "Update");
+            Assert.Equal(1, timeouts);
+            Assert.Equal(new[] { later }, manager.waiters);
+            Assert.Equal(0, frames);
+
+            PlayerLoop.Send(manager, "Update");
+            Assert.Equal(1, frames);
+            Assert.Empty(manager.frameWaiters);
+        }
+
+        [Fact]
+        public void AFrameWaiterForNoFramesRunsOnTheFirstUpdate()
+        {
+            var manager = new GameObject("Timers").AddComponent<TimeWaiterManager>();
+            bool ran = false;
+            manager.frameWaiters.Add(new TimeWaiterManager.FrameWaiter { targetFrame = 0, action = () => ran = true });
+            PlayerLoop.Send(manager, "Update");
+            Assert.True(ran);
+        }
+
+        static ReferenceCollectorData Entry(string key, UnityEngine.Object value) =>
+            new ReferenceCollectorData { key = key, gameObject = value };
+
+        [Fact]
+        public void ReferencesAreFoundByKeyTheFirstHeldObjectWinning()
+        {
+            var collector = new GameObject("View").AddComponent<ReferenceCollector>();
+            Assert.Null(collector.GetObject("hp"));
+            var first = new GameObject("HpBar");
+            var second = new GameObject("HpBar2");
+            collector.data = new Il2CppSystem.Collections.Generic.List<ReferenceCollectorData>();
+            collector.data.Add(Entry("hp", null));
+            collector.data.Add(Entry("hp", first));
+            collector.data.Add(Entry("hp", second));
+            collector.data.Add(Entry(null, second));
+
+            Assert.Same(first, collector.GetObject("hp"));
+            Assert.Null(collector.GetObject("mp"));
+            var typed = collector.Get<GameObject>("hp");
+            Assert.Equal(first.Pointer, typed.Pointer);
+            Assert.Null(collector.Get<GameObject>("mp"));
+        }
+
+        [Fact]
+        public void LoadingRebuildsTheDictionaryKeepingTheFirstOfEachKey()
+        {
+            var collector = new GameObject("View").AddComponent<ReferenceCollector>();
+            collector.OnAfterDeserialize();
+            Assert.Equal(0, collector.dict.Count);
+            var first = new GameObject("Icon");
+            collector.data = new Il2CppSystem.Collections.Generic.List<ReferenceCollectorData>();
+            collector.data.Add(Entry("icon", first));
+            collector.data.Add(Entry("icon", new GameObject("Icon2")));
+            collector.data.Add(Entry(null, first));
+            collector.OnAfterDeserialize();
+            Assert.Equal(1, collector.dict.Count);
+            Assert.Same(first, collector.dict["icon"]);
+        }
+    }
+}
