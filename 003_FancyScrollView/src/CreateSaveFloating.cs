@@ -1,14 +1,11 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
-using Forge.UI.Group;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
-using STM.Atelier;
-using STM.Data;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;

@@ -1,3 +1,4 @@
+using System;
 public partial class LocalSave : StuffObject<LocalSave> {
 	static readonly nint NativeFieldInfoPtr_Ispassword;
 	static readonly nint NativeFieldInfoPtr_Saveing;

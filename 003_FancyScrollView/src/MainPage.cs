@@ -1,3 +1,5 @@
+using System;
+
 /// <summary>
 /// MainPage is the managed wrapper for the native MainPage page type. Every member forwards to the
 /// native object, either through il2cpp_runtime_invoke for methods or through direct field-offset

@@ -12,7 +12,6 @@ public class Unit : UnityEngine.MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_GetHp_Public_Single_0;
 	private static readonly IntPtr NativeMethodInfoPtr_GetTowerData_Public_TowerData_0;
 	private static readonly IntPtr NativeMethodInfoPtr_IsBossMonster_Public_Boolean_0;
-	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	static Unit()
 	{
@@ -21,18 +20,10 @@ public class Unit : UnityEngine.MonoBehaviour
 		NativeMethodInfoPtr_GetHp_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unit>.NativeClassPtr, false, "GetHp", "System.Single");
 		NativeMethodInfoPtr_GetTowerData_Public_TowerData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unit>.NativeClassPtr, false, "GetTowerData", "TowerData");
 		NativeMethodInfoPtr_IsBossMonster_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unit>.NativeClassPtr, false, "IsBossMonster", "System.Boolean");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unit>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
 	public Unit(IntPtr pointer) : base(pointer)
 	{
-	}
-
-	public unsafe Unit() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Unit>.NativeClassPtr))
-	{
-		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>The unit's current health, as the native unit computes it.</summary>

@@ -21,16 +21,9 @@ namespace UnityEngine
     public class RenderTexture : Texture
     {
         public RenderTexture(IntPtr pointer) : base(pointer) { }
-
-        public RenderTexture(int width, int height, int depth)
-        {
-            this.width = width;
-            this.height = height;
-        }
     }
 
     public struct DrivenRectTransformTracker
     {
-        public void Clear() { }
     }
 }

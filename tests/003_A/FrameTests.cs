@@ -1,7 +1,9 @@
 using System;
+using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Threading.Tasks;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Tests
@@ -85,6 +87,33 @@ namespace Tests
             Native.On(find, (IntPtr instance, void** args, ref IntPtr exc) => open.Pointer);
             Assert.Same(open, engine.Find<AskFloating>());
             Assert.Contains(Il2CppRuntime.Invocations, i => i.Instance == engine.Pointer && i.Name != null && i.Name.Contains("AskFloating"));
+        }
+
+        static Button Wire(GameObject page, InitPage title, string field)
+        {
+            var button = new GameObject(field).AddComponent<Button>();
+            button.transform.SetParent(page.transform);
+            typeof(InitPage).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(title, button);
+            return button;
+        }
+
+        [Fact]
+        public void TheTitleStartButtonAsksUIEngineForTheSaveSlotsAndExitQuits()
+        {
+            var engine = new GameObject("UIRoot").AddComponent<UIEngine>();
+            Native.On(Native.Method<SceneObject<UIEngine>>("get_Stuff"), (IntPtr instance, void** args, ref IntPtr exc) => engine.Pointer);
+            var go = new GameObject("InitPage");
+            go.SetActive(false);
+            var title = go.AddComponent<InitPage>();
+            var start = Wire(go, title, "_gameStartBtn");
+            Wire(go, title, "_settingButton");
+            var exit = Wire(go, title, "_exitButton");
+            go.SetActive(true);
+
+            start.onClick.Invoke();
+            Assert.Contains(Il2CppRuntime.Invocations, i => i.Instance == engine.Pointer && i.Name != null && i.Name.Contains("LoadSavePage"));
+            exit.onClick.Invoke();
+            Assert.True(Application.QuitRequested);
         }
     }
 }

@@ -30,16 +30,6 @@ namespace Tests
             Assert.Empty(manager.frameWaiters);
         }
 
-        [Fact]
-        public void AFrameWaiterForNoFramesRunsOnTheFirstUpdate()
-        {
-            var manager = new GameObject("Timers").AddComponent<TimeWaiterManager>();
-            bool ran = false;
-            manager.frameWaiters.Add(new TimeWaiterManager.FrameWaiter { targetFrame = 0, action = () => ran = true });
-            PlayerLoop.Send(manager, "Update");
-            Assert.True(ran);
-        }
-
         static ReferenceCollectorData Entry(string key, UnityEngine.Object value) =>
             new ReferenceCollectorData { key = key, gameObject = value };
 

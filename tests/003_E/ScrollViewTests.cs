@@ -8,6 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>The plain piece of UnityEngine.UI.ScrollView: item layout, recycling, reset and drag events.</summary>
+    [Collection("Engine")]
     public unsafe class ScrollViewTests
     {
         static readonly Dictionary<IntPtr, IntPtr> Contents = new Dictionary<IntPtr, IntPtr>();
