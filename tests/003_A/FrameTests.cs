@@ -115,5 +115,35 @@ namespace Tests
             exit.onClick.Invoke();
             Assert.True(Application.QuitRequested);
         }
+
+        [Fact]
+        public void StageFlowReachesTheRuntimeWithTheValuesGiven()
+        {
+            var game = new GameObject("GameManager").AddComponent<GameManager>();
+            int stored = 0, stage = 0, jumped = 0;
+            bool started = false, over = true;
+            Native.On(Native.Method<GameManager>("set_StageId"), (IntPtr instance, void** args, ref IntPtr exc) => { stored = *(int*)args[0]; return IntPtr.Zero; });
+            Native.On(Native.Method<GameManager>("get_StageId"), (IntPtr instance, void** args, ref IntPtr exc) => Native.Box(stored));
+            Native.On(Native.Method<GameManager>("StageStart"), (IntPtr instance, void** args, ref IntPtr exc) =>
+            {
+                started = *(bool*)args[0];
+                stage = *(int*)args[1];
+                return IntPtr.Zero;
+            });
+            Native.On(Native.Method<GameManager>("StageOver"), (IntPtr instance, void** args, ref IntPtr exc) => { over = *(bool*)args[0]; return IntPtr.Zero; });
+            Native.On(Native.Method<GameManager>("JumpStage"), (IntPtr instance, void** args, ref IntPtr exc) => { jumped = *(int*)args[0]; return IntPtr.Zero; });
+
+            game.StageId = 7;
+            Assert.Equal(7, game.StageId);
+            game.StageStart(true, 12);
+            game.StageOver(false);
+            game.JumpStage(5);
+            Assert.Equal((true, 12, false, 5), (started, stage, over, jumped));
+            game.GameStart();
+            game.PauseGame();
+            game.PlayGame();
+            foreach (var step in new[] { "GameStart", "PauseGame", "PlayGame" })
+                Assert.Contains(Il2CppRuntime.Invocations, i => i.Method == Native.Method<GameManager>(step) && i.Instance == game.Pointer);
+        }
     }
 }
