@@ -17,6 +17,7 @@ static class Program
         var scene = new List<Component>
         {
             new GameObject("UIEngine").AddComponent<UIEngine>(),
+            new GameObject("GameManager").AddComponent<GameManager>(),
             new GameObject("TimeCounterManager").AddComponent<TimeCounterManager>(),
             new GameObject("TimeWaiterManager").AddComponent<TimeWaiterManager>(),
             // The battle's managers: stages, map and paths, then what a fight ticks.
@@ -28,7 +29,19 @@ static class Program
             new GameObject("BuffManager").AddComponent<BuffManager>(),
             new GameObject("EffectManager").AddComponent<EffectManager>(),
             new GameObject("UnitDragManager").AddComponent<UnitDragManager>(),
+            // The screens' managers: equipment drops, decompose, slot level-up and achievements.
+            new GameObject("EquipmentDropManager").AddComponent<EquipmentDropManager>(),
+            new GameObject("DecomposeManager").AddComponent<DecomposeManager>(),
+            new GameObject("GridSlotLevelUpManager").AddComponent<GridSlotLevelUpManager>(),
+            new GameObject("AchievementManager").AddComponent<AchievementManager>(),
         };
+
+        // The data keepers: the language and the local saves are loaded before the title page shows.
+        var language = new GameObject("LanguageManager").AddComponent<LanguageManager>();
+        var saves = new GameObject("LocalSave").AddComponent<LocalSave>();
+        scene.AddRange(new Component[] { language, saves, new GameObject("UserSaveManager").AddComponent<UserSaveManager>() });
+        language.Init();
+        saves.LoadAll();
 
         // The title page, with its serialized references set before it wakes, as a scene load does.
         var title = new GameObject("InitPage");

@@ -12,17 +12,20 @@ namespace Tests
         public void ManagerSwitchesLanguageAndTextShowsItsKey()
         {
             var manager = new GameObject("LanguageManager").AddComponent<LanguageManager>();
+            LanguageText text = null;
             manager.LanguageDict = new Il2CppSystem.Collections.Generic.Dictionary<string, LanguageData>();
             manager.LanguageDict.Add("start", new LanguageData { Chinese = "开始", English = "Start" });
             // What the native methods do: the manager reads the column of its current language, the text asks it on enable.
             Native.On(Native.Method<LanguageManager>("GetLanguageStr_Public_String_String_0"), (IntPtr self, void** args, ref IntPtr exc) =>
             {
+                if (self != manager.Pointer) return IntPtr.Zero;
                 var m = new LanguageManager(self);
                 var row = m.LanguageDict[IL2CPP.Il2CppStringToManaged((IntPtr)args[0])];
                 return IL2CPP.ManagedStringToIl2Cpp((int)m._LanguageType == 1 ? row.English : row.Chinese);
             });
             Native.On(Native.Method<LanguageText>("OnEnable"), (IntPtr self, void** args, ref IntPtr exc) =>
             {
+                if (text is null || self != text.Pointer) return IntPtr.Zero;
                 var t = new LanguageText(self);
                 t.Text.text = manager.GetLanguageStr(t.key);
                 return IntPtr.Zero;
@@ -31,7 +34,7 @@ namespace Tests
             var go = new GameObject("Title");
             go.SetActive(false);
             var label = go.AddComponent<UnityEngine.UI.Text>();
-            var text = go.AddComponent<LanguageText>();
+            text = go.AddComponent<LanguageText>();
             text.Text = label;
             text.key = "start";
             go.SetActive(true);
