@@ -29,11 +29,12 @@ static class Program
             new GameObject("BuffManager").AddComponent<BuffManager>(),
             new GameObject("EffectManager").AddComponent<EffectManager>(),
             new GameObject("UnitDragManager").AddComponent<UnitDragManager>(),
-            // The screens' managers: equipment drops, decompose, slot level-up and achievements.
+            // The screens' managers: equipment drops, decompose, slot level-up, achievements and the island.
             new GameObject("EquipmentDropManager").AddComponent<EquipmentDropManager>(),
             new GameObject("DecomposeManager").AddComponent<DecomposeManager>(),
             new GameObject("GridSlotLevelUpManager").AddComponent<GridSlotLevelUpManager>(),
             new GameObject("AchievementManager").AddComponent<AchievementManager>(),
+            new GameObject("IslandManager").AddComponent<IslandManager>(),
         };
 
         // The data keepers: the language and the local saves are loaded before the title page shows.

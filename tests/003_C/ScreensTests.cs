@@ -171,5 +171,31 @@ namespace Tests
             Assert.True(levelUp.isUpgradeed(upgraded));
             Assert.False(levelUp.isUpgradeed(new EquipmentInfo()));
         }
+
+        [Fact]
+        public void IslandManagerWakesAndStartsItsStage()
+        {
+            var island = Open<IslandManager>();
+            island.Initialized();
+            island.StageIslandGameStart();
+            Assert.True(Called(Native.Method<IslandManager>("Awake"), island.Pointer));
+            Assert.True(Called(Native.Method<IslandManager>("Initialized"), island.Pointer));
+            Assert.True(Called(Native.Method<IslandManager>("StageIslandGameStart"), island.Pointer));
+        }
+
+        [Fact]
+        public void RewardFloatingAnimatesTheRewardItGets()
+        {
+            var floating = Open<RewardItemFloating>();
+            var reward = new RewardItemInfo();
+            IntPtr shown = IntPtr.Zero;
+            Native.On(Native.Method<RewardItemFloating>("AnimationNew"), (IntPtr self, void** args, ref IntPtr exc) =>
+            {
+                shown = (IntPtr)args[0];
+                return IntPtr.Zero;
+            });
+            floating.AnimationNew(reward);
+            Assert.Equal(reward.Pointer, shown);
+        }
     }
 }
