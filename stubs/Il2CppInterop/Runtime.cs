@@ -29,7 +29,7 @@ namespace Il2CppInterop.Runtime
 
         internal sealed class ClassInfo
         {
-            public IntPtr Handle, TypePtr, TypeObject;
+            public IntPtr Handle, TypePtr;
             public string Key, Name;
             public Type Managed;
             public int Size = HeaderSize;
@@ -194,11 +194,11 @@ namespace Il2CppInterop.Runtime
             return (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null);
         }
 
+        static string Keys(ClassInfo[] args) => string.Join(",", Array.ConvertAll(args, a => a.Key));
+
         internal static ClassInfo Generic(ClassInfo definition, ClassInfo[] args)
         {
-            var names = new List<string>();
-            foreach (var a in args) names.Add(a.Key);
-            var key = definition.Key + "[" + string.Join(",", names) + "]";
+            var key = definition.Key + "[" + Keys(args) + "]";
             return Class(key, key);
         }
 
@@ -232,14 +232,20 @@ namespace Il2CppInterop.Runtime
             }
         }
 
+        /// <summary>The names a proxy may give a native field: as it is, and with '&lt;', '&gt;', '.' … as '_'.</summary>
+        static string[] ProxyNames(string name)
+        {
+            var clean = new System.Text.StringBuilder();
+            foreach (var ch in name) clean.Append(char.IsLetterOrDigit(ch) || ch == '_' ? ch : '_');
+            return new[] { name, clean.ToString() };
+        }
+
         static (int size, bool reference) SlotOf(Type owner, string name, bool isStatic)
         {
             if (owner != null)
             {
                 var flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
-                var clean = new System.Text.StringBuilder();
-                foreach (var ch in name) clean.Append(char.IsLetterOrDigit(ch) || ch == '_' ? ch : '_');
-                foreach (var n in new[] { name, clean.ToString() })
+                foreach (var n in ProxyNames(name))
                 {
                     Type ft = owner.GetProperty(n, flags)?.PropertyType;
                     if (ft == null)
@@ -271,9 +277,8 @@ namespace Il2CppInterop.Runtime
                 if (c.Fields.TryGetValue(key, out var known)) return known.Handle;
             }
             LayOut(c);
-            var (size, reference) = SlotOf(c.Managed, name, false);
             bool isStatic = IsStaticField(c.Managed, name);
-            if (isStatic) (size, reference) = SlotOf(c.Managed, name, true);
+            var (size, reference) = SlotOf(c.Managed, name, isStatic);
             lock (Gate)
             {
                 if (c.Fields.TryGetValue(key, out var known)) return known.Handle;
@@ -290,12 +295,10 @@ namespace Il2CppInterop.Runtime
         {
             if (owner == null) return false;
             var flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.DeclaredOnly;
-            var clean = new System.Text.StringBuilder();
-            foreach (var ch in name) clean.Append(char.IsLetterOrDigit(ch) || ch == '_' ? ch : '_');
-            foreach (var n in new[] { name, clean.ToString() })
+            var inst = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+            foreach (var n in ProxyNames(name))
             {
                 if (owner.GetProperty(n, flags) != null) return true;
-                var inst = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly;
                 if (owner.GetProperty(n, inst) != null) return false;
             }
             return false;
@@ -384,10 +387,8 @@ namespace Il2CppInterop.Runtime
             {
                 if (!MethodsByObject.TryGetValue(methodObject, out def)) return IntPtr.Zero;
             }
-            var names = new List<string>();
-            foreach (var a in args) names.Add(a.Key);
-            var key = "generic:" + def.Handle + "<" + string.Join(",", names) + ">";
-            var handle = Method(def.Owner.Handle, key, def.Name + "<" + string.Join(",", names) + ">");
+            var names = Keys(args);
+            var handle = Method(def.Owner.Handle, "generic:" + def.Handle + "<" + names + ">", def.Name + "<" + names + ">");
             lock (Gate)
             {
                 var m = MethodsByHandle[handle];

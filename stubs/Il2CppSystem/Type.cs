@@ -49,9 +49,15 @@ namespace Il2CppSystem
         public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
         {
             var definition = Il2CppRuntime.Info(IL2CPP.il2cpp_class_from_type(TypeHandle.value));
-            var args = new Il2CppRuntime.ClassInfo[typeArguments.Length];
-            for (int i = 0; i < args.Length; i++) args[i] = Il2CppRuntime.Info(IL2CPP.il2cpp_class_from_type(typeArguments[i].TypeHandle.value));
-            return internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppRuntime.Generic(definition, args).Handle));
+            return internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppRuntime.Generic(definition, ClassesOf(typeArguments)).Handle));
+        }
+
+        /// <summary>The runtime's classes behind native type objects.</summary>
+        internal static Il2CppRuntime.ClassInfo[] ClassesOf(Il2CppReferenceArray<Type> types)
+        {
+            var classes = new Il2CppRuntime.ClassInfo[types.Length];
+            for (int i = 0; i < classes.Length; i++) classes[i] = Il2CppRuntime.Info(IL2CPP.il2cpp_class_from_type(types[i].TypeHandle.value));
+            return classes;
         }
     }
 }
@@ -79,9 +85,7 @@ namespace Il2CppSystem.Reflection
 
         public virtual MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)
         {
-            var args = new Il2CppRuntime.ClassInfo[typeArguments.Length];
-            for (int i = 0; i < args.Length; i++) args[i] = Il2CppRuntime.Info(IL2CPP.il2cpp_class_from_type(typeArguments[i].TypeHandle.value));
-            return new MethodInfo(Il2CppRuntime.GenericMethod(Pointer, args));
+            return new MethodInfo(Il2CppRuntime.GenericMethod(Pointer, Type.ClassesOf(typeArguments)));
         }
     }
 }
