@@ -65,7 +65,7 @@ static class Program
                 foreach (var f in type.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     if (f.Name.StartsWith("NativeMethodInfoPtr_")) names[(IntPtr)f.GetValue(null)] = type.Name + "." + f.Name.Substring(20);
         var calls = new SortedDictionary<string, int>();
-        foreach (var call in Il2CppRuntime.Invocations.ToArray())
+        foreach (var call in Il2CppRuntime.Invocations)
         {
             var key = names.TryGetValue(call.Method, out var name) ? name : call.Name;
             calls[key] = calls.TryGetValue(key, out var n) ? n + 1 : 1;

@@ -11,6 +11,6 @@ public static class LayerUtil
 
 	public static bool Contain(this int mask, int layer)
 	{
-		return (mask & (1 << layer)) != 0;
+		return (mask & layer.GetMask()) != 0;
 	}
 }

@@ -68,7 +68,7 @@ namespace Tests
             ai.OnFixedUpdateAI();
             Assert.Equal((ai.Pointer, unit.Pointer), init());
             var update = Native.Method<UnitAI>("OnFixedUpdateAI");
-            Assert.Contains(Il2CppRuntime.Invocations.ToArray(), i => i.Method == update && i.Instance == ai.Pointer);
+            Assert.Contains(Il2CppRuntime.Invocations, i => i.Method == update && i.Instance == ai.Pointer);
         }
 
         [Fact]
@@ -111,8 +111,8 @@ namespace Tests
             paths.Initialize();
             var stageInit = Native.Method<StageManager>("InitStageDict");
             var pathInit = Native.Method<APathManager>("Initialize");
-            Assert.Contains(Il2CppRuntime.Invocations.ToArray(), i => i.Method == stageInit && i.Instance == stage.Pointer);
-            Assert.Contains(Il2CppRuntime.Invocations.ToArray(), i => i.Method == pathInit && i.Instance == paths.Pointer);
+            Assert.Contains(Il2CppRuntime.Invocations, i => i.Method == stageInit && i.Instance == stage.Pointer);
+            Assert.Contains(Il2CppRuntime.Invocations, i => i.Method == pathInit && i.Instance == paths.Pointer);
         }
     }
 }

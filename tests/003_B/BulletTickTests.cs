@@ -11,7 +11,7 @@ namespace Tests
     public unsafe class BulletTickTests
     {
         static List<string> CallsOn(BulletBase bullet) =>
-            Il2CppRuntime.Invocations.ToArray().Where(i => i.Instance == bullet.Pointer).Select(i => i.Name).ToList();
+            Il2CppRuntime.Invocations.Where(i => i.Instance == bullet.Pointer).Select(i => i.Name).ToList();
 
         static BulletManager ManagerWith(params BulletBase[] bullets)
         {

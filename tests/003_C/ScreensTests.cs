@@ -11,7 +11,7 @@ namespace Tests
     public unsafe class ScreensTests
     {
         static bool Called(IntPtr method, IntPtr instance) =>
-            Il2CppRuntime.Invocations.ToArray().Any(i => i != null && i.Method == method && i.Instance == instance);
+            Il2CppRuntime.Invocations.Any(i => i != null && i.Method == method && i.Instance == instance);
 
         static T Open<T>() where T : Component => new GameObject(typeof(T).Name).AddComponent<T>();
 

@@ -49,8 +49,8 @@ namespace Tests
         public void TextComponentRunsItsNativeAwakeOnItsOwnObject()
         {
             var text = new GameObject("Label").AddComponent<LanguageText>();
-            Assert.Contains(Il2CppRuntime.Invocations.ToArray(), i => i.Method == Native.Method<LanguageText>("Awake") && i.Instance == text.Pointer);
-            Assert.Contains(Il2CppRuntime.Invocations.ToArray(), i => i.Method == Native.Method<LanguageText>("_ctor") && i.Instance == text.Pointer);
+            Assert.Contains(Il2CppRuntime.Invocations, i => i.Method == Native.Method<LanguageText>("Awake") && i.Instance == text.Pointer);
+            Assert.Contains(Il2CppRuntime.Invocations, i => i.Method == Native.Method<LanguageText>("_ctor") && i.Instance == text.Pointer);
         }
 
         [Fact]

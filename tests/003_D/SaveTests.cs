@@ -53,7 +53,7 @@ namespace Tests
             Assert.Equal((99L, 2001, 4, 0.5f), (equipment.handle, equipment.Equipmentid, equipment.rare, equipment.Hue));
             Assert.Equal(501, equipment.SkillList[0].id);
             Assert.Equal(501, back.SkillIdList[0]);
-            Assert.Contains(Il2CppRuntime.Invocations.ToArray(), i => i.Method == Native.Method<UserSaveManager>("LoadUserSavaData") && i.Instance == manager.Pointer);
+            Assert.Contains(Il2CppRuntime.Invocations, i => i.Method == Native.Method<UserSaveManager>("LoadUserSavaData") && i.Instance == manager.Pointer);
         }
 
         [Fact]
