@@ -255,8 +255,9 @@ namespace Il2CppInterop.Runtime
                     }
                     if (ft == null) continue;
                     if (ft.IsEnum) ft = Enum.GetUnderlyingType(ft);
+                    // A static value is copied at its own size; an instance slot is 8-aligned.
                     if (ft.IsValueType && !ft.ContainsGenericParameters)
-                        return (Math.Max(8, (SizeOf(ft) + 7) & ~7), false);
+                        return (isStatic ? SizeOf(ft) : Math.Max(8, (SizeOf(ft) + 7) & ~7), false);
                     if (typeof(Il2CppSystem.ValueType).IsAssignableFrom(ft)) return (isStatic ? 8 : DefaultSlot, false);
                     return (8, true);
                 }
