@@ -84,5 +84,16 @@ namespace Tests
             save.MaxTime = 30f;
             Assert.Equal((2.5f, 17, 30f), (save.SaveTime, save.EquipmentByteIndex, save.MaxTime));
         }
+
+        [Fact]
+        public void MaxTimeIsTheNativeField()
+        {
+            var save = new GameObject("LocalSave").AddComponent<LocalSave>();
+            var field = (float*)(save.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Native.Handle(typeof(LocalSave), "NativeFieldInfoPtr_MaxTime")));
+            *field = 30f;
+            Assert.Equal(30f, save.MaxTime);
+            save.MaxTime = 12.5f;
+            Assert.Equal(12.5f, *field);
+        }
     }
 }
