@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using FMOD;
 using Il2CppInterop.Runtime;
@@ -60,22 +59,5 @@ public struct Bank
 		NativeMethodInfoPtr_FMOD_Studio_Bank_GetSampleLoadingState_Private_Static_RESULT_IntPtr_byref_LOADING_STATE_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Bank>.NativeClassPtr, 100663487);
 		NativeMethodInfoPtr_FMOD_Studio_Bank_GetBusCount_Private_Static_RESULT_IntPtr_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Bank>.NativeClassPtr, 100663488);
 		NativeMethodInfoPtr_FMOD_Studio_Bank_GetBusList_Private_Static_RESULT_IntPtr_Il2CppStructArray_1_IntPtr_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Bank>.NativeClassPtr, 100663489);
-	}
-
-	/// <summary>
-	/// Loads the bank's sample data; the bank is passed as its own data, the handle.
-	/// </summary>
-	public unsafe RESULT loadSampleData()
-	{
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadSampleData_Public_RESULT_0, (IntPtr)Unsafe.AsPointer(ref this), null, out IntPtr exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(RESULT*)IL2CPP.il2cpp_object_unbox(result);
-	}
-
-	public unsafe RESULT unload()
-	{
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_unload_Public_RESULT_0, (IntPtr)Unsafe.AsPointer(ref this), null, out IntPtr exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(RESULT*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -102,18 +101,6 @@ namespace FMOD.Studio
             NativeMethodInfoPtr_isValid_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<FMOD.Studio.EventDescription>.NativeClassPtr, 100663441);
         }
 
-        /// <summary>
-        /// The native entry writes the new instance's handle through the by-reference slot.
-        /// </summary>
-        public unsafe RESULT createInstance(out EventInstance instance)
-        {
-            EventInstance created = default;
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&created);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_createInstance_Public_RESULT_byref_EventInstance_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            instance = created;
-            return *(RESULT*)IL2CPP.il2cpp_object_unbox(result);
-        }
+
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -114,63 +113,6 @@ namespace FMOD.Studio
             NativeMethodInfoPtr_isValid_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<FMOD.Studio.EventInstance>.NativeClassPtr, 100663467);
         }
 
-        /// <summary>The instance is passed as its own data, the handle; the engine's RESULT comes back as given.</summary>
-        public unsafe RESULT setVolume(float volume)
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&volume);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setVolume_Public_RESULT_Single_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(RESULT*)IL2CPP.il2cpp_object_unbox(result);
-        }
 
-        /// <summary>The attributes go by value, as the public entry takes them.</summary>
-        public unsafe RESULT set3DAttributes(ATTRIBUTES_3D attributes)
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&attributes);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set3DAttributes_Public_RESULT_ATTRIBUTES_3D_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(RESULT*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
-        /// <summary>Sets one of the instance's properties.</summary>
-        public unsafe RESULT setProperty(EVENT_PROPERTY index, float value)
-        {
-            IntPtr* args = stackalloc IntPtr[2];
-            args[0] = (IntPtr)(&index);
-            args[1] = (IntPtr)(&value);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setProperty_Public_RESULT_EVENT_PROPERTY_Single_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(RESULT*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
-        /// <summary>Pauses or resumes the instance.</summary>
-        public unsafe RESULT setPaused(bool paused)
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&paused);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setPaused_Public_RESULT_Boolean_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(RESULT*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
-        /// <summary>Starts the instance playing.</summary>
-        public unsafe RESULT start()
-        {
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_start_Public_RESULT_0, (IntPtr)Unsafe.AsPointer(ref this), null, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(RESULT*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
-        /// <summary>Stops the instance, fading out or at once as the mode says.</summary>
-        public unsafe RESULT stop(STOP_MODE mode)
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&mode);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_stop_Public_RESULT_STOP_MODE_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(RESULT*)IL2CPP.il2cpp_object_unbox(result);
-        }
     }
 }
