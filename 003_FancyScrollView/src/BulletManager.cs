@@ -28,6 +28,11 @@ public class BulletManager : StuffObject<BulletManager>
 	{
 		BulletBase bulletBase = CreateBulletClass<T>();
 		BulletBaseList.Add(bulletBase);
+		if (!TLinkedListPool.TryGetValue(bulletBase.GetType(), out var val))
+		{
+			TLinkedListPool.Add(bulletBase.GetType(), val = new LinkedList<BulletBase>());
+		}
+		val.AddLast(bulletBase);
 		return bulletBase;
 	}
 
@@ -158,8 +163,8 @@ public class BulletManager : StuffObject<BulletManager>
 		Prepare_BulletBaseHashSet.Remove(bulletBase);
 		RemoveHashSet.Remove(bulletBase);
 		BulletBaseList.Remove(bulletBase);
-		// The indexer throws if no pool list exists for this bullet's type; an emptied list is
-		// dropped so the key does not linger.
+		// GetBulletBase files each bullet under its type; an emptied list is dropped so the key
+		// does not linger.
 		LinkedList<BulletBase> val = TLinkedListPool[bulletBase.GetType()];
 		val.Remove(bulletBase);
 		if (val.Count == 0)

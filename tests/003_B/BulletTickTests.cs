@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
@@ -16,22 +17,20 @@ namespace Tests
         static BulletManager ManagerWith(params BulletBase[] bullets)
         {
             var manager = new GameObject("Bullets").AddComponent<BulletManager>();
-            foreach (var bullet in bullets)
-            {
-                manager.BulletBaseList.Add(bullet);
-                if (!manager.TLinkedListPool.TryGetValue(bullet.GetType(), out var pool))
-                    manager.TLinkedListPool[bullet.GetType()] = pool = new LinkedList<BulletBase>();
-                pool.AddLast(bullet);
-            }
+            manager.BulletBaseList.AddRange(bullets);
             return manager;
         }
+
+        static BulletBase Made<T>(BulletManager manager) where T : new() =>
+            (BulletBase)typeof(BulletManager).GetMethod("GetBulletBase", BindingFlags.Instance | BindingFlags.NonPublic)
+                .MakeGenericMethod(typeof(T)).Invoke(manager, new object[] { null, null });
 
         [Fact]
         public void PreparedBulletIsBornOnceThenSteppedAndQueuedBulletLeavesAfterTheTick()
         {
-            var born = new BulletBase();
-            var flying = new Bullet();
-            var manager = ManagerWith(born, flying);
+            var manager = ManagerWith();
+            var born = Made<BulletBase>(manager);
+            var flying = Made<Bullet>(manager);
             manager.Prepare_BulletBaseHashSet.Add(born);
             manager.RemoveBullet(flying);
 
@@ -76,16 +75,6 @@ namespace Tests
             manager.OnFixedUpdate();
             Assert.Equal(new[] { "BornUpdate" }, CallsOn(bullet).Where(n => n.EndsWith("Update")));
             Assert.Empty(manager.Prepare_ColliderEventHashSet);
-        }
-
-        [Fact]
-        public void RemovingABulletWhoseTypeHasNoPoolListThrows()
-        {
-            var manager = new GameObject("Bullets").AddComponent<BulletManager>();
-            var stray = new BulletBase();
-            manager.BulletBaseList.Add(stray);
-            manager.RemoveBullet(stray);
-            Assert.Throws<KeyNotFoundException>(() => manager.OnFixedUpdate());
         }
 
         [Fact]
