@@ -12,6 +12,45 @@ using UnityEngine;
 /// </summary>
 public static class MapUtil
 {
+	static MapUtil()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MapUtil");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeFieldInfoPtr_RaycastHits = IL2CPP.GetIl2CppField(classPtr, "RaycastHits");
+		NativeFieldInfoPtr_UnitHashSet = IL2CPP.GetIl2CppField(classPtr, "UnitHashSet");
+		NativeFieldInfoPtr__UnitLayer = IL2CPP.GetIl2CppField(classPtr, "_UnitLayer");
+		NativeFieldInfoPtr__EnemyLayer = IL2CPP.GetIl2CppField(classPtr, "_EnemyLayer");
+		NativeFieldInfoPtr_ColliderUnitDict = IL2CPP.GetIl2CppField(classPtr, "ColliderUnitDict");
+		NativeMethodInfoPtr_VectorToRadian_Public_Static_Single_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "VectorToRadian", "System.Single", "UnityEngine.Vector3");
+		NativeMethodInfoPtr_VectorToAngle_Public_Static_Single_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "VectorToAngle", "System.Single", "UnityEngine.Vector3");
+		NativeMethodInfoPtr_FaceToAngle_Public_Static_Single_Transform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FaceToAngle", "System.Single", "UnityEngine.Transform");
+		NativeMethodInfoPtr_RotationToRadian_Public_Static_Vector3_Transform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RotationToRadian", "UnityEngine.Vector3", "UnityEngine.Transform");
+		NativeMethodInfoPtr_FaceToRadian_Public_Static_Single_Transform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FaceToRadian", "System.Single", "UnityEngine.Transform");
+		NativeMethodInfoPtr_VectorToRotation_Public_Static_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "VectorToRotation", "UnityEngine.Vector3", "UnityEngine.Vector3");
+		NativeMethodInfoPtr_SceneFind_Public_Static_GameObject_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SceneFind", "UnityEngine.GameObject", "System.String");
+		NativeMethodInfoPtr_Find_Public_Static_GameObject_GameObject_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Find", "UnityEngine.GameObject", "UnityEngine.GameObject", "System.String");
+		NativeMethodInfoPtr_RandomVector3_Public_Static_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RandomVector3", "UnityEngine.Vector3");
+		NativeMethodInfoPtr_SetAllChildrenActive_Public_Static_Void_Transform_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetAllChildrenActive", "System.Void", "UnityEngine.Transform", "System.Boolean");
+		NativeMethodInfoPtr_SetEffectToUnitPosAndScale_Public_Static_Void_GameObject_Unit_EquipmentSlot_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetEffectToUnitPosAndScale", "System.Void", "UnityEngine.GameObject", "Unit", "EquipmentSlot");
+		NativeMethodInfoPtr_SetGameObjectToUnitPos_Public_Static_Void_GameObject_Unit_EquipmentSlot_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetGameObjectToUnitPos", "System.Void", "UnityEngine.GameObject", "Unit", "EquipmentSlot");
+		NativeMethodInfoPtr_UnitSlotPostion_Public_Static_Vector3_Unit_EquipmentSlot_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UnitSlotPostion", "UnityEngine.Vector3", "Unit", "EquipmentSlot");
+		NativeMethodInfoPtr_CreateEffect_Public_Static_GameObject_BulletBase_String_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateEffect", "UnityEngine.GameObject", "BulletBase", "System.String", "UnityEngine.Vector3");
+		NativeMethodInfoPtr_get_GetUnitLayer_Public_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_GetUnitLayer", "System.Int32");
+		NativeMethodInfoPtr_get_GetEnemyLayer_Public_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_GetEnemyLayer", "System.Int32");
+		NativeMethodInfoPtr_ColliderCapsuleCastAll_Public_Static_Int32_CapsuleCollider_Vector3_Player_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ColliderCapsuleCastAll", "System.Int32", "UnityEngine.CapsuleCollider", "UnityEngine.Vector3", "Player", "System.Single");
+		NativeMethodInfoPtr_EffectCapsuleCastAll_Public_Static_Int32_GameObject_CapsuleCollider_Vector3_Player_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EffectCapsuleCastAll", "System.Int32", "UnityEngine.GameObject", "UnityEngine.CapsuleCollider", "UnityEngine.Vector3", "Player", "System.Single");
+		NativeMethodInfoPtr_EffectCapsuleCastAll_Public_Static_Int32_GameObject_CapsuleCollider_Player_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EffectCapsuleCastAll", "System.Int32", "UnityEngine.GameObject", "UnityEngine.CapsuleCollider", "Player");
+		NativeMethodInfoPtr_ColliderSelectUnit_Public_Static_Void_Il2CppReferenceArray_1_Collider_byref_List_1_Unit_Player_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ColliderSelectUnit", "System.Void", "UnityEngine.Collider[]", "System.Collections.Generic.List<Unit>&", "Player", "System.Single");
+		NativeMethodInfoPtr_ColliderSelectUnit_Public_Static_Void_Collider_byref_List_1_Unit_Player_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ColliderSelectUnit", "System.Void", "UnityEngine.Collider", "System.Collections.Generic.List<Unit>&", "Player", "System.Single");
+		NativeMethodInfoPtr_EffectSelectUnit_Public_Static_Void_GameObject_byref_List_1_Unit_Player_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EffectSelectUnit", "System.Void", "UnityEngine.GameObject", "System.Collections.Generic.List<Unit>&", "Player");
+		NativeMethodInfoPtr_EffectSelectUnit_Public_Static_Void_GameObject_byref_List_1_Unit_Vector3_Player_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EffectSelectUnit", "System.Void", "UnityEngine.GameObject", "System.Collections.Generic.List<Unit>&", "UnityEngine.Vector3", "Player", "System.Single");
+		NativeMethodInfoPtr_ReadRayCastHits_Private_Static_Void_byref_List_1_Unit_Int32_Player_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadRayCastHits", "System.Void", "System.Collections.Generic.List<Unit>&", "System.Int32", "Player", "System.Boolean");
+		NativeMethodInfoPtr_IsDestroy_Public_Static_Boolean_Unit_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsDestroy", "System.Boolean", "Unit");
+		NativeMethodInfoPtr_CreateBuffEffect_Public_Static_Void_Unit_BattleAttr_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateBuffEffect", "System.Void", "Unit", "BattleAttr", "System.Boolean");
+		NativeMethodInfoPtr_GetStarSacle_Public_Static_Single_Unit_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetStarSacle", "System.Single", "Unit");
+		NativeMethodInfoPtr_GetUnitMagnitude_Public_Static_Single_Unit_Unit_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUnitMagnitude", "System.Single", "Unit", "Unit");
+	}
+
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 247182, RefRangeEnd = 247183, XrefRangeStart = 247181, XrefRangeEnd = 247182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe float FaceToAngle(this Transform transform)

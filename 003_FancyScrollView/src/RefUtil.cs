@@ -3,10 +3,21 @@ using CallerCountAttribute = Il2CppInterop.Common.Attributes.CallerCountAttribut
 using CachedScanResultsAttribute = Il2CppInterop.Common.Attributes.CachedScanResultsAttribute;
 using UnityEngine;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 public static class RefUtil
 {
+	private static readonly IntPtr ClassPtr;
+
+	static RefUtil()
+	{
+		IntPtr classPtr = ClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RefUtil");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_TryGetReference_Public_Static_T_GameObject_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "TryGetReference", "T", "UnityEngine.GameObject", "System.String");
+		NativeMethodInfoPtr_TryGetReference_Public_Static_GameObject_GameObject_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TryGetReference", "UnityEngine.GameObject", "UnityEngine.GameObject", "System.String");
+	}
+
 	[CallerCount(52)]
 	[CachedScanResults(RefRangeStart = 274920, RefRangeEnd = 274972, XrefRangeStart = 274892, XrefRangeEnd = 274920, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static T TryGetReference<T>(this GameObject gameObject, string key) where T : class
@@ -44,6 +55,6 @@ public static class RefUtil
 
 	private sealed class MethodInfoStoreGeneric_TryGetReference_Public_Static_T_GameObject_String_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_TryGetReference_Public_Static_T_GameObject_String_0, ClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 }

@@ -11,6 +11,14 @@ public static class StringUtil
 
     private static readonly nint NativeMethodInfoPtr_ToLanguageStr_Public_Static_String_String_LanguageType_0;
 
+    static StringUtil()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "StringUtil");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_ToLanguageStr_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToLanguageStr", "System.String", "System.String");
+        NativeMethodInfoPtr_ToLanguageStr_Public_Static_String_String_LanguageType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToLanguageStr", "System.String", "System.String", "LanguageType");
+    }
+
     [CallerCount(73)]
     [CachedScanResults(RefRangeStart = 257589, RefRangeEnd = 257662, XrefRangeStart = 257584, XrefRangeEnd = 257589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static string ToLanguageStr(this string str)

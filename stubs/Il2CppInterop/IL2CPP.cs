@@ -21,7 +21,12 @@ namespace Il2CppInterop.Runtime
         public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className)
         {
             var key = (namespaze.Length > 0 ? namespaze + "." : "") + className;
-            return Il2CppRuntime.Class(key, key).Handle;
+            var c = Il2CppRuntime.Class(key, key);
+            // A static proxy class can't name its handle through Il2CppClassPointerStore<T>; it is found by its name.
+            if (c.Managed == null)
+                foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
+                    if (a.GetType(key) is Type t && t.IsAbstract && t.IsSealed) { Il2CppRuntime.Associate(c.Handle, t); break; }
+            return c.Handle;
         }
 
         public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName)

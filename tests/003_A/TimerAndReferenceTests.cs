@@ -1,13 +1,14 @@
 using System;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
 
 namespace Tests
 {
     /// <summary>The frame's plain scripts: the waiters that TimeWaiterManager runs each Update, and
-    /// ReferenceCollector's lookups by key.</summary>
+    /// ReferenceCollector's lookups by key, and RefUtil's through the runtime.</summary>
     [Collection("Engine")]
-    public class TimerAndReferenceTests
+    public unsafe class TimerAndReferenceTests
     {
         [Fact]
         public void WaitersRunOnceTheirTimeOrFrameComesAndLeaveTheList()
@@ -67,6 +68,22 @@ namespace Tests
             collector.OnAfterDeserialize();
             Assert.Equal(1, collector.dict.Count);
             Assert.Same(first, collector.dict["icon"]);
+        }
+
+        [Fact]
+        public void RefUtilLooksUpATypedReferenceThroughItsOwnGenericMethod()
+        {
+            var view = new GameObject("View");
+            var bar = new GameObject("HpBar");
+            (IntPtr self, string key) seen = default;
+            Native.On(Native.Handle(typeof(RefUtil), "NativeMethodInfoPtr_TryGetReference_Public_Static_T_GameObject_String_0"), (IntPtr instance, void** args, ref IntPtr exc) =>
+            {
+                seen = (instance, IL2CPP.Il2CppStringToManaged((IntPtr)args[1]));
+                return bar.Pointer;
+            });
+            Assert.Same(bar, view.TryGetReference<GameObject>("hp"));
+            Assert.Equal((IntPtr.Zero, "hp"), seen);
+            Assert.Contains(Il2CppRuntime.Invocations, i => i.Name == "TryGetReference<UnityEngine.GameObject>");
         }
     }
 }

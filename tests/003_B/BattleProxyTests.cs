@@ -96,7 +96,9 @@ namespace Tests
             var me = NewUnit();
             var target = NewUnit();
             IntPtr first = IntPtr.Zero, second = IntPtr.Zero;
-            Native.On(Native.Handle(typeof(MapUtil), "NativeMethodInfoPtr_GetUnitMagnitude_Public_Static_Single_Unit_Unit_0"), (IntPtr instance, void** args, ref IntPtr exc) =>
+            var magnitude = Native.Handle(typeof(MapUtil), "NativeMethodInfoPtr_GetUnitMagnitude_Public_Static_Single_Unit_Unit_0");
+            Assert.NotEqual(IntPtr.Zero, magnitude);
+            Native.On(magnitude, (IntPtr instance, void** args, ref IntPtr exc) =>
             {
                 first = ((IntPtr*)args)[0];
                 second = ((IntPtr*)args)[1];

@@ -1,4 +1,5 @@
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Rendering;
@@ -47,6 +48,19 @@ namespace AppsTools
         // Fields
         private static readonly nint NativeFieldInfoPtr_cameraScreenTrr;
         private static readonly nint NativeMethodInfoPtr_get_CameraScreenTrrT_Private_Static_get_Mesh_0;
+        private static readonly nint ClassPtr;
+
+        static CommonFun()
+        {
+            nint classPtr = ClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AppsTools", "CommonFun");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr_cameraScreenTrr = IL2CPP.GetIl2CppField(classPtr, "cameraScreenTrr");
+            NativeMethodInfoPtr_get_CameraScreenTrrT_Private_Static_get_Mesh_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_CameraScreenTrrT", "UnityEngine.Mesh");
+        }
+
+        /// <summary>The closed native method of a generic method for one T, its open method found by name and parameter type.</summary>
+        private static nint GenericMethod<T>(string name, string returnType, string parameterType) =>
+            IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(IL2CPP.GetIl2CppMethod(ClassPtr, true, name, returnType, parameterType), ClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 
         // Methods
         public static unsafe T Must<T>(this GameObject go) where T : Component
@@ -110,27 +124,27 @@ namespace AppsTools
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Must_Public_Static_T_GameObject_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = GenericMethod<T>("Must", "T", "UnityEngine.GameObject");
         }
 
         private sealed class MethodInfoStoreGeneric_Must_Public_Static_T_RectTransform_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = GenericMethod<T>("Must", "T", "UnityEngine.RectTransform");
         }
 
         private sealed class MethodInfoStoreGeneric_Must_Public_Static_T_Transform_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = GenericMethod<T>("Must", "T", "UnityEngine.Transform");
         }
 
         private sealed class MethodInfoStoreGeneric_RemoveComponent_Public_Static_Void_Transform_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = GenericMethod<T>("RemoveComponent", "System.Void", "UnityEngine.Transform");
         }
 
         private sealed class MethodInfoStoreGeneric_RemoveComponent_Public_Static_Void_GameObject_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = GenericMethod<T>("RemoveComponent", "System.Void", "UnityEngine.GameObject");
         }
     }
 }
