@@ -14,11 +14,9 @@ public static class StreamPolyfillExtensions
 {
  private static readonly IntPtr NativeMethodInfoPtr_Read_Internal_Static_Int32_Stream_Span_1_Byte_0;
  
- private static readonly IntPtr ClassPtr;
- 
  static StreamPolyfillExtensions()
  {
-  IntPtr classPtr = ClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "StreamPolyfillExtensions");
+  IntPtr classPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "StreamPolyfillExtensions");
   IL2CPP.il2cpp_runtime_class_init(classPtr);
   NativeMethodInfoPtr_Read_Internal_Static_Int32_Stream_Span_1_Byte_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Read", "System.Int32", "System.IO.Stream", "System.Span<System.Byte>");
  }

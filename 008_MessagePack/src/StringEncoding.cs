@@ -16,11 +16,9 @@ public static class StringEncoding
  
  private static readonly IntPtr NativeMethodInfoPtr_GetString_Internal_Static_String_Encoding_ReadOnlySpan_1_Byte_0;
  
- private static readonly IntPtr ClassPtr;
- 
  static StringEncoding()
  {
-  IntPtr classPtr = ClassPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "StringEncoding");
+  IntPtr classPtr = IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack", "StringEncoding");
   IL2CPP.il2cpp_runtime_class_init(classPtr);
   NativeFieldInfoPtr_UTF8 = IL2CPP.GetIl2CppField(classPtr, "UTF8");
   NativeMethodInfoPtr_GetString_Internal_Static_String_Encoding_ReadOnlySpan_1_Byte_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetString", "System.String", "System.Text.Encoding", "System.ReadOnlySpan<System.Byte>");
