@@ -103,14 +103,14 @@ public class BulletManager : StuffObject<BulletManager>
 							// left out of the map.
 							if (collider != null && !collider.gameObject.layer.GetMask().Contain(11))
 							{
-								// Dictionary.Add throws on a duplicate key, so one collider
-								// GameObject shared by two bullets, or listed twice, raises an
-								// exception here.
-								dict.Add(collider.gameObject, new BulletBaseData
+								// The indexer overwrites a duplicate key, so one collider
+								// GameObject shared by two bullets, or listed twice, keeps the
+								// last entry.
+								dict[collider.gameObject] = new BulletBaseData
 								{
 									ColliderEvent = bulletBase.ColliderEvent,
 									Colliders = bulletBase.ColliderEvent.Colliders
-								});
+								};
 							}
 						}
 					}
@@ -120,16 +120,21 @@ public class BulletManager : StuffObject<BulletManager>
 						{
 							if (collider2 != null)
 							{
-								dict.Add(collider2.gameObject, new BulletBaseData
+								dict[collider2.gameObject] = new BulletBaseData
 								{
 									ColliderEvent = bulletBase.ColliderEvent,
 									Colliders = bulletBase.ColliderEvent.Colliders
-								});
+								};
 							}
 						}
 					}
 				}
 				num++;
+			}
+			BulletObjDataDict.Clear();
+			foreach (KeyValuePair<GameObject, BulletBaseData> pair in dict)
+			{
+				BulletObjDataDict[pair.Key] = pair.Value;
 			}
 		}
 	}

@@ -113,7 +113,10 @@ namespace Tests
             var ignoring = ManagerWith(Shooting(), Shooting());
             foreach (var bullet in ignoring.BulletBaseList) bullet.IgnoreBoundary = true;
             ignoring.OnFixedUpdataRemoveBullet();
-            Assert.Throws<ArgumentException>(() => ManagerWith(Shooting(), Shooting()).OnFixedUpdataRemoveBullet());
+            Assert.Empty(ignoring.BulletObjDataDict);
+            var keeping = ManagerWith(Shooting(), Shooting());
+            keeping.OnFixedUpdataRemoveBullet();
+            Assert.Same(keeping.BulletBaseList[1].ColliderEvent, keeping.BulletObjDataDict[shared.gameObject].ColliderEvent);
         }
     }
 }
