@@ -169,6 +169,6 @@ public partial class EquipmentManager : StuffObject<EquipmentManager>
         var num = Random.Range(0, this.PoolSlotDict.Count);
         var index = this.PoolSlotDict.Keys.ElementAt(num);
         var num2 = Random.Range(0, this.PoolSlotDict[index].Count);
-        return this.PoolSlotEquipmentDict.Keys.ElementAt(this.PoolSlotDict[index][num2]);
+        return this.PoolSlotEquipmentDict.Keys.ElementAt(this.PoolSlotDict[index][num2] - 1);
     }
 }
