@@ -40,10 +40,10 @@ namespace FancyScrollView.Example06
             int dirMod = direction == MovementDirection.LEFT ? 1 : -1;
 
             if (isOut) {
-                // Out slides from the opposite side across to the far side; with a width of 800
-                // and LEFT, x runs from -800 to 800.
-                startX = -screenWidth * dirMod;
-                endX = screenWidth * dirMod;
+                // Out slides from the centre off to the side it is moving towards; with a width of 800
+                // and LEFT, x runs from 0 to -800.
+                startX = 0f;
+                endX = -screenWidth * dirMod;
             } else {
                 // In starts one screen width off to the side and ends centred at 0.
                 startX = screenWidth * dirMod;
