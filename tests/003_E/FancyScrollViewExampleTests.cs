@@ -63,6 +63,13 @@ namespace Tests
             string seen = null;
             Example09.TextureLoader.Load("file:///sunrise.png", result => seen = result.url);
             Assert.Equal("file:///sunrise.png", seen);
+
+            // Two loads of one url before its download ends both call back.
+            int calls = 0;
+            Example09.TextureLoader.Load("file:///dusk.png", result => calls++);
+            Example09.TextureLoader.Load("file:///dusk.png", result => calls++);
+            PlayerLoop.Frames(2);
+            Assert.Equal(2, calls);
         }
     }
 }

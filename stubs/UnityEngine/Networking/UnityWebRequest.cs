@@ -10,6 +10,8 @@ namespace UnityEngine.Networking
 
         public DownloadHandler downloadHandler { get; set; }
 
+        public string error => null;
+
         public UnityWebRequestAsyncOperation SendWebRequest() => null;
 
         public void Dispose() { }

@@ -30,6 +30,13 @@ namespace FancyScrollView.Example09
                 {
                     StartCoroutine(DownloadTexture(url, result =>
                     {
+                        if (cache.TryGetValue(result.url, out var cached))
+                        {
+                            Destroy(result.texture);
+                            onSuccess((result.url, cached));
+                            return;
+                        }
+
                         cache.Add(result.url, result.texture);
 
                         onSuccess(result);
@@ -48,6 +55,11 @@ namespace FancyScrollView.Example09
                 using (var request = UnityWebRequestTexture.GetTexture(url))
                 {
                     yield return request.SendWebRequest();
+
+                    if (!string.IsNullOrEmpty(request.error))
+                    {
+                        yield break;
+                    }
 
                     var texture = ((DownloadHandlerTexture)request.downloadHandler).texture;
 
