@@ -58,7 +58,7 @@ public partial class UIEngine : SceneObject<UIEngine>
             this.CreateingDict.Remove(Info.PageName);
         }
         Task t3 = this.JumpPageTask.Task;
-        TaskCompletionSource<IView> tcs = this.CreateingDict[Info.PageName];
+        TaskCompletionSource<IView> tcs = taskCompletionSource;
         Task<IView> t = tcs.Task;
         Task[] ts = new Task[]
         {
