@@ -51,6 +51,7 @@ public partial class UnitCaremaManager : StuffObject<UnitCaremaManager>,ISinglet
     private void OnUnitDestroy(Unit unit)
     {
         UnitCramemaData data = unit.data.data as UnitCramemaData;
+        if (data == null) return;
         CheckCreator(data);
     }
 
@@ -65,7 +66,7 @@ public partial class UnitCaremaManager : StuffObject<UnitCaremaManager>,ISinglet
             foreach (var unit in Game.game.GetAllUnits())
             {
                 UnitCramemaData data1 = unit.data.data as UnitCramemaData;
-                if (data1.id == data.id && data1.index == data.index)
+                if (data1 != null && data1.id == data.id && data1.index == data.index)
                 {
                     is_destroy = false;
                     break;
