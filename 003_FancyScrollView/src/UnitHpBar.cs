@@ -49,9 +49,9 @@ public class UnitHpBar : MonoBehaviour
 			info.isBoom = false;
 			this.Damage(info);
 		}
-		else if (this.IsDamage)
+		this.DamageQueueUpdata();
+		if (this.IsDamage)
 		{
-			this.DamageQueueUpdata();
 			this.DamageMoveUpdata();
 		}
 	}

@@ -33,22 +33,26 @@ namespace Tests
             return bar;
         }
 
-        [Fact]
-        public void HealthDropBecomesADamageNumberThatThenPlays()
+        // The sampled record comes from the shared pool, so a record put there shows what was sampled.
+        static UnitHpBar.DamageNumberInfo Pooled()
         {
+            var info = new UnitHpBar.DamageNumberInfo();
+            UnitHpBar.DamageNumberInfoPool.Push(info);
+            return info;
+        }
+
+        [Fact]
+        public void HealthDropBecomesADamageNumberThatPlaysInTheSameUpdate()
+        {
+            var info = Pooled();
             var bar = BarOf(80f, 65f);
             bar.OnUpdate();
-            var info = Assert.Single(bar.DamageNumberInfoQueue);
             Assert.Equal(15f, info.damage);
             Assert.False(info.isBoom);
-
-            bar.DamageQueueUpdata();
             Assert.True(bar.IsDamage);
             Assert.Empty(bar.DamageNumberInfoQueue);
-            Assert.Equal(0f, bar.DamageNumberTime);
-
-            bar.OnUpdate();
             Assert.Equal(0f, bar.MainFade);
+
             bar.OnUpdate();
             Assert.Equal(1f, bar.MainFade);
         }
@@ -56,13 +60,14 @@ namespace Tests
         [Fact]
         public void HealShowsAsNegativeDamageAndUnchangedHealthShowsNothing()
         {
+            var info = Pooled();
             var healed = BarOf(50f, 70f);
             healed.OnUpdate();
-            Assert.Equal(-20f, Assert.Single(healed.DamageNumberInfoQueue).damage);
+            Assert.Equal(-20f, info.damage);
 
             var same = BarOf(40f, 40f);
             same.OnUpdate();
-            Assert.Empty(same.DamageNumberInfoQueue);
+            Assert.False(same.IsDamage);
         }
 
         [Fact]
@@ -70,11 +75,11 @@ namespace Tests
         {
             var boss = BarOf(100f, 90f, boss: true);
             boss.OnUpdate();
-            Assert.Empty(boss.DamageNumberInfoQueue);
+            Assert.False(boss.IsDamage);
 
             var shadow = BarOf(100f, 90f, boss: true, range: TowerRange.BOSSSHADOW);
             shadow.OnUpdate();
-            Assert.Single(shadow.DamageNumberInfoQueue);
+            Assert.True(shadow.IsDamage);
         }
 
         [Fact]
