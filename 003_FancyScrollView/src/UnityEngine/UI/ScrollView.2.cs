@@ -135,7 +135,7 @@ public partial class ScrollView : UIBehaviour, ICanvasElement, ILayoutElement, I
                 // A higher y comes first, which orders the items top to bottom.
                 items.Sort(delegate (RectTransform a, RectTransform b)
                 {
-                    return a.anchoredPosition.y < b.anchoredPosition.y ? 1 : -1;
+                    return b.anchoredPosition.y.CompareTo(a.anchoredPosition.y);
                 });//Sort()
             }//if
         }//if
