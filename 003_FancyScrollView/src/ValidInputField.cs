@@ -38,15 +38,15 @@ public partial class ValidInputField : MonoBehaviour
 				char c = this.ReplaceEmoji(str, this.TextLenth, 'X');
 				if (c != 'X')
 				{
-					string text2 = this.myInput.text;
+					string text2 = inputField.text;
 					int num2 = this.TextLenth - 1;
 					// Acts only when the text reaches TextLenth characters; with TextLenth 10, a
 					// text of 10 or more characters is changed.
 					if (text2.Length > num2)
 					{
-						this.myInput.text = text2.Remove(num2) + text2.Substring(num2);
+						inputField.text = text2.Remove(num2, 1);
 						// Moves the caret back one character, to where the entry was adjusted.
-						this.myInput.caretPosition--;
+						inputField.caretPosition--;
 					}
 					return;
 				}

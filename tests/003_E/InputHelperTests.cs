@@ -28,7 +28,7 @@ namespace Tests
             var field = Field(5);
             field.myInput.text = "你好::b";
             Assert.Equal(4, field.myInput.caretPosition);
-            Assert.Equal("你好::b", field.myInput.text);
+            Assert.Equal("你好::", field.myInput.text);
         }
 
         [Fact]
