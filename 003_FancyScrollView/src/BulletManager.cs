@@ -28,11 +28,11 @@ public class BulletManager : StuffObject<BulletManager>
 	{
 		BulletBase bulletBase = CreateBulletClass<T>();
 		BulletBaseList.Add(bulletBase);
-		if (!TLinkedListPool.TryGetValue(bulletBase.GetType(), out var val))
+		if (!TLinkedListPool.TryGetValue(bulletBase.GetType(), out var typeList))
 		{
-			TLinkedListPool.Add(bulletBase.GetType(), val = new LinkedList<BulletBase>());
+			TLinkedListPool.Add(bulletBase.GetType(), typeList = new LinkedList<BulletBase>());
 		}
-		val.AddLast(bulletBase);
+		typeList.AddLast(bulletBase);
 		return bulletBase;
 	}
 
@@ -48,13 +48,13 @@ public class BulletManager : StuffObject<BulletManager>
 
 	public void OnFixedUpdate()
 	{
-		int num = 0;
+		int i = 0;
 		int count = BulletBaseList.Count;
 		// The count is taken once, so bullets appended to BulletBaseList during this tick are not
 		// stepped until the next tick.
-		while (num < count)
+		while (i < count)
 		{
-			BulletBase bulletBase = BulletBaseList[num];
+			BulletBase bulletBase = BulletBaseList[i];
 			// A bullet queued in either prepare set only runs BornUpdate this tick and is removed
 			// from the set, so it starts flying on the following tick.
 			if (Prepare_BulletBaseHashSet.Contains(bulletBase))
@@ -75,7 +75,7 @@ public class BulletManager : StuffObject<BulletManager>
 				bulletBase.DieUpdate();
 				bulletBase.CollideUpdate();
 			}
-			num++;
+			i++;
 		}
 		// Bullets queued with RemoveBullet leave after the loop, so its indices stay valid.
 		foreach (BulletBase bulletBase in new List<BulletBase>(RemoveHashSet))
@@ -88,11 +88,11 @@ public class BulletManager : StuffObject<BulletManager>
 	{
 		using (DictionaryPool<GameObject, BulletBaseData>.Get(out var dict))
 		{
-			int num = 0;
+			int i = 0;
 			int count = BulletBaseList.Count;
-			while (num < count)
+			while (i < count)
 			{
-				BulletBase bulletBase = BulletBaseList[num];
+				BulletBase bulletBase = BulletBaseList[i];
 				if (bulletBase.ColliderEvent != null)
 				{
 					if (bulletBase.IgnoreBoundary)
@@ -116,11 +116,11 @@ public class BulletManager : StuffObject<BulletManager>
 					}
 					else
 					{
-						foreach (Collider collider2 in bulletBase.ColliderEvent.Colliders)
+						foreach (Collider collider in bulletBase.ColliderEvent.Colliders)
 						{
-							if (collider2 != null)
+							if (collider != null)
 							{
-								dict[collider2.gameObject] = new BulletBaseData
+								dict[collider.gameObject] = new BulletBaseData
 								{
 									ColliderEvent = bulletBase.ColliderEvent,
 									Colliders = bulletBase.ColliderEvent.Colliders
@@ -129,7 +129,7 @@ public class BulletManager : StuffObject<BulletManager>
 						}
 					}
 				}
-				num++;
+				i++;
 			}
 			BulletObjDataDict.Clear();
 			foreach (KeyValuePair<GameObject, BulletBaseData> pair in dict)
@@ -150,14 +150,14 @@ public class BulletManager : StuffObject<BulletManager>
 					list.Add(bulletBase);
 				}
 			}
-			int num = 0;
+			int i = 0;
 			int count = list.Count;
-			while (num < count)
+			while (i < count)
 			{
 				// Matches are collected first and flagged afterwards, so BulletBaseList is not
 				// changed while it is being enumerated.
-				list[num].shouldRemove = true;
-				num++;
+				list[i].shouldRemove = true;
+				i++;
 			}
 		}
 	}
@@ -170,9 +170,9 @@ public class BulletManager : StuffObject<BulletManager>
 		BulletBaseList.Remove(bulletBase);
 		// GetBulletBase files each bullet under its type; an emptied list is dropped so the key
 		// does not linger.
-		LinkedList<BulletBase> val = TLinkedListPool[bulletBase.GetType()];
-		val.Remove(bulletBase);
-		if (val.Count == 0)
+		LinkedList<BulletBase> typeList = TLinkedListPool[bulletBase.GetType()];
+		typeList.Remove(bulletBase);
+		if (typeList.Count == 0)
 		{
 			TLinkedListPool.Remove(bulletBase.GetType());
 		}

@@ -62,7 +62,7 @@ public class UnitHpBar : MonoBehaviour
 		// idle, and the timer restarts at zero.
 		if (!this.IsDamage && this.DamageNumberInfoQueue.Count > 0)
 		{
-			UnitHpBar.DamageNumberInfo dequeue = this.DamageNumberInfoQueue.Dequeue();
+			this.DamageNumberInfoQueue.Dequeue();
 			this.IsDamage = true;
 			this.DamageNumberTime = 0f;
 		}
