@@ -29,29 +29,26 @@ public partial class UIEngine : SceneObject<UIEngine>
             PageIndex = Info.PageIndex
         }, 1023);
         Debug.Log("<color=yellow>准备跳转页面 : " + Info.PageName + "</color>");
-        string lsatname = string.Empty;
-        bool flag = this.TopPage != null;
-        if (flag)
+        string lastName = string.Empty;
+        if (this.TopPage != null)
         {
-            lsatname = this.TopPage.Info.Name;
+            lastName = this.TopPage.Info.Name;
             await this.TopPage.Exit();
         }
         // A fresh source is made on every jump. It is awaited together with the page's creation
         // task below, so the method returns only when both have completed.
         this.JumpPageTask = new TaskCompletionSource<bool>();
-        bool flag2 = !this.CreateingDict.ContainsKey(Info.Name);
-        if (flag2)
+        if (!this.CreateingDict.ContainsKey(Info.Name))
         {
             // An entry is added only when the name is absent, so a source that is already waiting
             // for that name is reused rather than replaced.
             this.CreateingDict.Add(Info.Name, new TaskCompletionSource<IView>());
         }
-        Debug.Log("前页面 :" + lsatname);
+        Debug.Log("前页面 :" + lastName);
         Debug.Log("等待界面 :" + Info.Name + " 自身任务加载：" + this.CreateingDict[Info.PageName].Task.Status.ToString());
         TaskCompletionSource<IView> taskCompletionSource = this.CreateingDict[Info.PageName];
         Task<IView> task = taskCompletionSource.Task;
-        bool flag3 = task.Status == TaskStatus.WaitingForActivation;
-        if (flag3)
+        if (task.Status == TaskStatus.WaitingForActivation)
         {
             taskCompletionSource = this.CreateingDict[Info.PageName];
             taskCompletionSource.SetResult(null);
@@ -77,15 +74,14 @@ public partial class UIEngine : SceneObject<UIEngine>
         // The HideCanvas two levels above UIRoot is switched on first, and that must finish before
         // the overlay view is created.
         await FlotingTranform.UIRoot.transform.parent.parent.GetComponent<HideCanvas>().SetSwitch(true, 1f);
-        bool flag = this.TopPage != null;
-        string lsatname;
-        if (flag)
+        string lastName;
+        if (this.TopPage != null)
         {
-            lsatname = this.TopPage.Info.Name;
+            lastName = this.TopPage.Info.Name;
         }
         else
         {
-            lsatname = string.Empty;
+            lastName = string.Empty;
         }
         await this.CreateView<T>(Info);
         Debug.LogError("Tween ISEnd");
