@@ -36,13 +36,10 @@ public class UnitAtlasView : MonoBehaviour
     {
         // The zero-based index shows two-digit and one-based: index 0 becomes "01".
         UnitIndexText.text = string.Format("{0:00}", index + 1);
-        EquipmentGenerateSaveData equipmentGenerateSaveData = Data;
         // An inactive Data shows 0% instead of reading the table row.
-        ProbabilityText.text = $"{(equipmentGenerateSaveData.isActiveAndEnabled ? Singleton<Sheets>.Instance.EquipmentGenerateLvTable.dataArray[index].appearProb : 0)}%";
-        Button button = Button;
-        EquipmentGenerateSaveData equipmentGenerateSaveData2 = Data;
+        ProbabilityText.text = $"{(Data.isActiveAndEnabled ? Singleton<Sheets>.Instance.EquipmentGenerateLvTable.dataArray[index].appearProb : 0)}%";
         // A value of -1 marks the tier as locked, so the button stays disabled.
-        button.interactable = equipmentGenerateSaveData2.isActiveAndEnabled && Singleton<AtlasUnit>.Instance.Get[index] != -1;
+        Button.interactable = Data.isActiveAndEnabled && Singleton<AtlasUnit>.Instance.Get[index] != -1;
     }
 
     public void Refresh()
@@ -64,8 +61,7 @@ public class UnitAtlasView : MonoBehaviour
         // The button is re-evaluated only when the popup returns true.
         if (await Singleton<UnitAtlasNextPopup>.Instance.Show(index))
         {
-            EquipmentGenerateSaveData data = Data;
-            Button.interactable = data.isActiveAndEnabled && Singleton<AtlasUnit>.Instance.Get[index] != -1;
+            Button.interactable = Data.isActiveAndEnabled && Singleton<AtlasUnit>.Instance.Get[index] != -1;
         }
     }
 }
