@@ -20,38 +20,38 @@ public partial class EquipmentManager : StuffObject<EquipmentManager>
     private void Awake()
     {
         // Generate ids start at 1 and follow the enumeration order of EquipmentDataDict.
-        var num = 1;
+        var generateId = 1;
         foreach (var equipment in StuffManager.Instance.EquipmentDataDict.Values)
             this.EquipmentGenerateList.Add(new EquipmentGenerateData
-                { genderWeight = equipment.featureWeight[0], id = num++, quality = equipment.quality });
+                { genderWeight = equipment.featureWeight[0], id = generateId++, quality = equipment.quality });
         // Ties on weight fall back to id, and ids are unique, so the order is the same on every
         // run.
         this.EquipmentGenerateList.Sort(delegate(EquipmentGenerateData a, EquipmentGenerateData b)
         {
-            var num2 = a.genderWeight.CompareTo(b.genderWeight);
-            if (num2 != 0)
-                return num2;
+            var weightOrder = a.genderWeight.CompareTo(b.genderWeight);
+            if (weightOrder != 0)
+                return weightOrder;
             return a.id.CompareTo(b.id);
         });
         // Pool ids start at 1 and follow the enumeration order of EquipmentDiffAttrDict;
         // PoolSlotDict lists and PoolSlotEquipmentDict keys both use these ids.
-        var num3 = 1;
+        var poolId = 1;
         foreach (var equipmentDiffAttr in StuffManager.Instance.EquipmentDiffAttrDict.Values)
         {
             // The tier is the weight ceiling divided by ten, rounded up: 25 and 30 both give tier
             // 3, 31 gives 4.
-            var num4 = Mathf.CeilToInt(equipmentDiffAttr.featureWeightCeil / 10f);
-            if (this.PoolSlotDict.TryGetValue(num4, out var list))
-                list.Add(num3);
+            var tier = Mathf.CeilToInt(equipmentDiffAttr.featureWeightCeil / 10f);
+            if (this.PoolSlotDict.TryGetValue(tier, out var list))
+                list.Add(poolId);
             else
-                this.PoolSlotDict.Add(num4, new List<int> { num3 });
+                this.PoolSlotDict.Add(tier, new List<int> { poolId });
 
             foreach (var equipmentDataId in equipmentDiffAttr.equipmentDataIdList)
             {
                 var Data = StuffManager.Instance.EquipmentDataDict[equipmentDataId];
                 var unit = (int)Data.unit;
                 var slot = Data.slot;
-                if (this.PoolSlotEquipmentDict.TryGetValue(num3, out var dictionary))
+                if (this.PoolSlotEquipmentDict.TryGetValue(poolId, out var dictionary))
                 {
                     if (dictionary.TryGetValue(unit, out var list2))
                         this.InsetPoolSlotEquipmentDict(list2, slot, equipmentDataId);
@@ -61,15 +61,15 @@ public partial class EquipmentManager : StuffObject<EquipmentManager>
                 }
                 else
                 {
-                    this.PoolSlotEquipmentDict.Add(num3, new Dictionary<int, List<int>>
+                    this.PoolSlotEquipmentDict.Add(poolId, new Dictionary<int, List<int>>
                     {
-                        { (int)unit, new List<int>() }
+                        { unit, new List<int>() }
                     });
-                    this.InsetPoolSlotEquipmentDict(this.PoolSlotEquipmentDict[num3][unit], slot, equipmentDataId);
+                    this.InsetPoolSlotEquipmentDict(this.PoolSlotEquipmentDict[poolId][unit], slot, equipmentDataId);
                 }
             }
 
-            num3++;
+            poolId++;
         }
     }
 
@@ -166,9 +166,9 @@ public partial class EquipmentManager : StuffObject<EquipmentManager>
     {
         // Picks a tier uniformly, then a pool inside it, so a pool in a small tier is drawn more
         // often than one in a crowded tier.
-        var num = Random.Range(0, this.PoolSlotDict.Count);
-        var index = this.PoolSlotDict.Keys.ElementAt(num);
-        var num2 = Random.Range(0, this.PoolSlotDict[index].Count);
-        return this.PoolSlotEquipmentDict.Keys.ElementAt(this.PoolSlotDict[index][num2] - 1);
+        var tierPosition = Random.Range(0, this.PoolSlotDict.Count);
+        var tier = this.PoolSlotDict.Keys.ElementAt(tierPosition);
+        var poolPosition = Random.Range(0, this.PoolSlotDict[tier].Count);
+        return this.PoolSlotEquipmentDict.Keys.ElementAt(this.PoolSlotDict[tier][poolPosition] - 1);
     }
 }
