@@ -144,18 +144,18 @@ public partial class SettingManager : StuffObject<SettingManager>
 			this.FullScreenMode = FullScreenMode.FullScreenWindow;
 			// Borderless mode always uses the display's native size. On a 2560x1440 display this
 			// gives 2560x1440.
-			this.ScreenResolution = new Vector2((float)Display.main.systemWidth, (float)Display.main.systemHeight);
+			this.ScreenResolution = new Vector2(Display.main.systemWidth, Display.main.systemHeight);
 			break;
 		default:
 			if (GameManager.IsTest != "TEST")
 			{
-				UIManager uimanager2 = GameManager.UIManager;
-				if (uimanager2 != null)
+				UIManager uimanager = GameManager.UIManager;
+				if (uimanager != null)
 				{
-					ActionUI actionOba2 = uimanager2.ActionOba;
-					if (actionOba2 != null)
+					ActionUI actionOba = uimanager.ActionOba;
+					if (actionOba != null)
 					{
-						actionOba2.ShowProgress(0.5f);
+						actionOba.ShowProgress(0.5f);
 					}
 				}
 			}
@@ -165,7 +165,7 @@ public partial class SettingManager : StuffObject<SettingManager>
 		}
 		// Any chosen size equal to the native size is saved as borderless mode 1, even when it
 		// came from case 0 or the windowed case.
-		if (this.ScreenResolution == new Vector2((float)Display.main.systemWidth, (float)Display.main.systemHeight))
+		if (this.ScreenResolution == new Vector2(Display.main.systemWidth, Display.main.systemHeight))
 		{
 			SettingManager.SettingValue.DisplayMode = 1;
 		}
