@@ -195,13 +195,13 @@ public partial class ScrollView : UIBehaviour, ICanvasElement, ILayoutElement, I
                 // The counters are uint, so a subtraction that goes below zero wraps to a very
                 // large value instead of going negative. The unit is also truncated to a whole
                 // number here, unlike in the position update on the next line.
-                currentBufferMiddle -= (uint)(itemNumCeilEnd - itemNumCeilMiddle) * (uint)rectCachedItemSizeUnit;
+                currentBufferMiddle -= (itemNumCeilEnd - itemNumCeilMiddle) * (uint)rectCachedItemSizeUnit;
                 m_lastCachedUpdateContentPos += (uint)((itemNumCeilEnd - itemNumCeilMiddle) * rectCachedItemSizeUnit);
             }
             if ((currentBufferMiddle + content.rect.width) < m_lastCachedInitContentPos + (content.rect.width / 2))
             {
                 UpdateFromBefore((int)(itemNumCeilEnd - itemNumCeilMiddle));
-                currentBufferMiddle += (uint)(itemNumCeilEnd - itemNumCeilMiddle) * (uint)rectCachedItemSizeUnit;
+                currentBufferMiddle += (itemNumCeilEnd - itemNumCeilMiddle) * (uint)rectCachedItemSizeUnit;
                 // This is a uint subtraction. If the product is larger than the stored position,
                 // the value wraps around rather than becoming negative.
                 m_lastCachedInitContentPos -= (uint)((itemNumCeilEnd - itemNumCeilMiddle) * rectCachedItemSizeUnit);
@@ -223,7 +223,7 @@ public partial class ScrollView : UIBehaviour, ICanvasElement, ILayoutElement, I
             if ((currentBufferMiddle + content.rect.height) >= m_lastCachedUpdateContentPos + (itemNumCeilEnd * rectCachedItemSizeUnit))
             {
                 UpdateFromNext((int)(itemNumCeilEnd - itemNumCeilMiddle));
-                currentBufferMiddle -= (uint)(itemNumCeilEnd - itemNumCeilMiddle) * (uint)rectCachedItemSizeUnit;
+                currentBufferMiddle -= (itemNumCeilEnd - itemNumCeilMiddle) * (uint)rectCachedItemSizeUnit;
                 m_lastCachedUpdateContentPos += (uint)((itemNumCeilEnd - itemNumCeilMiddle) * rectCachedItemSizeUnit);
             }//if
         }//if
