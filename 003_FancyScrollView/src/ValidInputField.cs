@@ -38,13 +38,13 @@ public partial class ValidInputField : MonoBehaviour
 				char c = this.ReplaceEmoji(str, this.TextLenth, 'X');
 				if (c != 'X')
 				{
-					string text2 = inputField.text;
-					int num2 = this.TextLenth - 1;
+					string text = inputField.text;
+					int lastIndex = this.TextLenth - 1;
 					// Acts only when the text reaches TextLenth characters; with TextLenth 10, a
 					// text of 10 or more characters is changed.
-					if (text2.Length > num2)
+					if (text.Length > lastIndex)
 					{
-						inputField.text = text2.Remove(num2, 1);
+						inputField.text = text.Remove(lastIndex, 1);
 						// Moves the caret back one character, to where the entry was adjusted.
 						inputField.caretPosition--;
 					}

@@ -41,11 +41,11 @@ public class PackRareType : MonoBehaviour
     {
         // Read before the reset, so the interval grows with how far the previous opening spread,
         // e.g. 0.3 + 1.5 * 10 = 15.3.
-        var f = 0.3f + 1.5f * Spaceing;
+        var interval = 0.3f + 1.5f * Spaceing;
         Spaceing = StartSpacing;
         LayoutGroup.spacing = StartSpacing;
         Open = true;
-        DOTweenAnimation.interval = f;
+        DOTweenAnimation.interval = interval;
 
         DOTweenAnimation.DORestart();
     }

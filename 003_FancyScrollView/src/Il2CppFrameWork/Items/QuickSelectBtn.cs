@@ -54,12 +54,12 @@ public class QuickSelectBtn : MonoBehaviour
         return raycastResults.Count > 0;
     }
 
-    private void OnAction(int obj)
+    private void OnAction(int quickLevel)
     {
        // With no callback assigned, a right-click does nothing.
        if(Action!=null)
         {
-            Action.Invoke(obj);
+            Action.Invoke(quickLevel);
         }
     }
 }
