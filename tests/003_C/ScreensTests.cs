@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The screens of slice 003-C are proxies: opening them and pressing their buttons reaches the runtime.</summary>
+    /// <summary>The game's screens (achievements, island, equipment, shop, upgrade) are proxies: opening them and pressing their buttons reaches the runtime.</summary>
     [Collection("Engine")]
     public unsafe class ScreensTests
     {
