@@ -44,11 +44,11 @@ public class ToggleSwitchAnimation : MonoBehaviour
         for (float t = 0; t <= transitionDuration; t += Time.deltaTime)
         {
             // Eased fraction from 0 to 1, e.g. t = 0.25 with duration 0.5 gives 0.5.
-            float y = Mathf.SmoothStep(0, 1, t / transitionDuration);
+            float progress = Mathf.SmoothStep(0, 1, t / transitionDuration);
 
-            float z = Mathf.Lerp(fromX, toX,    y);
-            handle.anchoredPosition = new(z, 0);
-            background.color          = Color.Lerp(fromColor, toColor, y);
+            float x = Mathf.Lerp(fromX, toX,    progress);
+            handle.anchoredPosition = new(x, 0);
+            background.color          = Color.Lerp(fromColor, toColor, progress);
             yield return null;
         }
 
