@@ -34,11 +34,11 @@ namespace Il2CppInterop.Runtime
             public Type Managed;
             public int Size = HeaderSize;
             public bool LaidOut;
-            public readonly Dictionary<string, FieldInfo2> Fields = new Dictionary<string, FieldInfo2>();
+            public readonly Dictionary<string, FieldRecord> Fields = new Dictionary<string, FieldRecord>();
             public readonly Dictionary<string, ClassInfo> Generics = new Dictionary<string, ClassInfo>();
         }
 
-        internal sealed class FieldInfo2
+        internal sealed class FieldRecord
         {
             public IntPtr Handle;
             public ClassInfo Owner;
@@ -61,7 +61,7 @@ namespace Il2CppInterop.Runtime
         static readonly Dictionary<IntPtr, ClassInfo> ClassesByHandle = new Dictionary<IntPtr, ClassInfo>();
         static readonly Dictionary<IntPtr, ClassInfo> ClassesByType = new Dictionary<IntPtr, ClassInfo>();
         static readonly Dictionary<Type, ClassInfo> ClassesByManaged = new Dictionary<Type, ClassInfo>();
-        static readonly Dictionary<IntPtr, FieldInfo2> FieldsByHandle = new Dictionary<IntPtr, FieldInfo2>();
+        static readonly Dictionary<IntPtr, FieldRecord> FieldsByHandle = new Dictionary<IntPtr, FieldRecord>();
         static readonly Dictionary<string, MethodRecord> MethodsByKey = new Dictionary<string, MethodRecord>();
         static readonly Dictionary<IntPtr, MethodRecord> MethodsByHandle = new Dictionary<IntPtr, MethodRecord>();
         static readonly Dictionary<IntPtr, MethodRecord> MethodsByObject = new Dictionary<IntPtr, MethodRecord>();
@@ -272,21 +272,20 @@ namespace Il2CppInterop.Runtime
         internal static IntPtr Field(IntPtr klass, string name)
         {
             var c = Info(klass);
-            var key = name;
             lock (Gate)
             {
-                if (c.Fields.TryGetValue(key, out var known)) return known.Handle;
+                if (c.Fields.TryGetValue(name, out var known)) return known.Handle;
             }
             LayOut(c);
             bool isStatic = IsStaticField(c.Managed, name);
             var (size, reference) = SlotOf(c.Managed, name, isStatic);
             lock (Gate)
             {
-                if (c.Fields.TryGetValue(key, out var known)) return known.Handle;
-                var f = new FieldInfo2 { Handle = Block(), Owner = c, Name = name, Size = size, IsStatic = isStatic, IsReference = reference };
+                if (c.Fields.TryGetValue(name, out var known)) return known.Handle;
+                var f = new FieldRecord { Handle = Block(), Owner = c, Name = name, Size = size, IsStatic = isStatic, IsReference = reference };
                 if (isStatic) f.StaticData = Block(Math.Max(size, DefaultSlot));
                 else { f.Offset = c.Size; c.Size += size; }
-                c.Fields[key] = f;
+                c.Fields[name] = f;
                 FieldsByHandle[f.Handle] = f;
                 return f.Handle;
             }
@@ -305,7 +304,7 @@ namespace Il2CppInterop.Runtime
             return false;
         }
 
-        internal static FieldInfo2 FieldInfo(IntPtr field)
+        internal static FieldRecord FieldInfo(IntPtr field)
         {
             lock (Gate)
             {
