@@ -29,7 +29,7 @@ namespace Beautify.Universal
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 // Unlike the NotNull call for this, the value may be null. A null value becomes
                 // pointer 0, so the field is cleared rather than rejected.
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 // The store goes through the garbage collector's write barrier instead of a raw
                 // pointer write. That way the native collector records the new reference and
@@ -66,7 +66,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomAntiflicker)), num2);
             }
@@ -90,7 +90,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomResolution)), num2);
             }
@@ -115,7 +115,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomCustomize)), num2);
             }
@@ -141,7 +141,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomWeight0)), num2);
             }
@@ -165,7 +165,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomBoost0)), num2);
             }
@@ -190,7 +190,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomWeight1)), num2);
             }
@@ -213,7 +213,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomBoost1)), num2);
             }
@@ -236,7 +236,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomWeight2)), num2);
             }
@@ -259,7 +259,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomBoost2)), num2);
             }
@@ -282,7 +282,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomWeight3)), num2);
             }
@@ -305,7 +305,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomBoost3)), num2);
             }
@@ -328,7 +328,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomWeight4)), num2);
             }
@@ -351,7 +351,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomBoost4)), num2);
             }
@@ -375,7 +375,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomWeight5)), num2);
             }
@@ -398,7 +398,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomBoost5)), num2);
             }
@@ -424,7 +424,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_bloomTint)), num2);
             }
@@ -448,7 +448,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_anamorphicFlaresIntensity)), num2);
             }
@@ -472,7 +472,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_anamorphicFlaresThreshold)), num2);
             }
@@ -496,7 +496,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_anamorphicFlaresTint)), num2);
             }
@@ -520,7 +520,7 @@ namespace Beautify.Universal
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+                nint num2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(A.NativeFieldInfoPtr_anamorphicFlaresVertical)), num2);
             }

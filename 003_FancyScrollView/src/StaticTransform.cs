@@ -104,7 +104,7 @@ public class StaticTransform : UnityEngine.MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference stores go through the write barrier so the native garbage collector sees
             // the new reference; a raw pointer write could let the object be collected while still
             // referenced. A null value stores zero.

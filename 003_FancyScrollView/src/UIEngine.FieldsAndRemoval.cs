@@ -276,7 +276,7 @@ public partial class UIEngine : SceneObject<UIEngine>
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr2;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (Il2CppObjectBase) Ipage);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(Ipage);
         IntPtr num = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out ptr2);
         // If the game method throws, the native exception comes back through the out pointer and
         // is rethrown here as a managed exception. This must run before the result is read.
@@ -338,7 +338,7 @@ public partial class UIEngine : SceneObject<UIEngine>
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (Il2CppObjectBase) obj);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(obj);
         // The method returns void, so the invoke result is ignored and only the exception pointer
         // is checked.
         IntPtr num = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out ptr);
@@ -357,7 +357,7 @@ public partial class UIEngine : SceneObject<UIEngine>
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (Il2CppObjectBase) obj);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(obj);
         IntPtr num = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }

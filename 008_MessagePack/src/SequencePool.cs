@@ -63,7 +63,7 @@ public class SequencePool : Il2CppSystem.Object
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference stores go through the GC write barrier so the native collector sees
                 // the new reference; a plain pointer write would skip it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_owner)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -79,7 +79,7 @@ public class SequencePool : Il2CppSystem.Object
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier rule as owner; a null value stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Value_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Value_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -91,8 +91,8 @@ public class SequencePool : Il2CppSystem.Object
             // Argument block for the native constructor, one pointer per parameter in declared
             // order: owner first, then value.
             IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)owner);
-            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(owner);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
             // First a new boxed instance is allocated, then the native constructor runs on its
             // unboxed data to fill owner and the value.
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_SequencePool_Sequence_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var exception);
@@ -171,7 +171,7 @@ public class SequencePool : Il2CppSystem.Object
         {
             // A null value becomes a zero pointer, clearing the shared instance. The static store
             // goes through il2cpp_field_static_set_value, not a write barrier.
-            void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Shared, value2);
         }
     }
@@ -205,7 +205,7 @@ public class SequencePool : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Replaces the stack object itself; lent-out sequences keep whatever owner field they
             // already hold.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pool)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pool)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -220,7 +220,7 @@ public class SequencePool : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arrayPool)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arrayPool)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -261,7 +261,7 @@ public class SequencePool : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Return_Private_Void_Sequence_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

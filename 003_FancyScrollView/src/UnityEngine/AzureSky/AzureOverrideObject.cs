@@ -29,7 +29,7 @@ public class AzureOverrideObject : ScriptableObject
 			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			// Stores through the GC write barrier so the native collector sees the new reference;
 			// a null value writes a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customPropertyList), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_customPropertyList), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -50,7 +50,7 @@ public class AzureOverrideObject : ScriptableObject
 	{
 		// The object is only allocated at this point, so the native constructor runs here and any
 		// native exception is rethrown.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -29,7 +29,7 @@ public class AzureWeatherProfile : ScriptableObject
         nint exception;
         // The allocation above only reserves the native object. The parameterless constructor then
         // runs inside the runtime, and any exception it raised is rethrown on the next line.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -45,7 +45,7 @@ public class AzureWeatherProfile : ScriptableObject
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The offset comes from the runtime field handle rather than from a fixed layout.
             nint num2 = *(nint*)((byte*)num + (uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_overrideObject));
             // A zero pointer means the field is unset and is returned as null. Otherwise the pool
@@ -54,10 +54,10 @@ public class AzureWeatherProfile : ScriptableObject
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the runtime's write barrier so the garbage collector records the new
             // reference. A null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_overrideObject)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_overrideObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -65,16 +65,16 @@ public class AzureWeatherProfile : ScriptableObject
     {
         get
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num2 = *(nint*)((byte*)num + (uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_profilePropertyList));
             return (num2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<AzureProfileProperty>>(num2);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store as overrideObject. Assigning null clears the list
             // reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_profilePropertyList)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (uint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_profilePropertyList)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
