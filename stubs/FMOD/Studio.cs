@@ -1,5 +1,5 @@
 // Stand-in for FMOD Studio's enums that the event handles take (FMOD.Studio): plain values in
-// FMOD's order. The handles themselves are part 005's proxies.
+// FMOD's order. The handles themselves are the FMOD.Studio part's proxies.
 namespace FMOD.Studio
 {
     public enum STOP_MODE
