@@ -7,6 +7,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>Units' HP bars: UnitHpBar turns the unit's health changes into damage numbers.</summary>
+    [Collection("Engine")]
     public unsafe class UnitHpBarTests
     {
         static readonly Dictionary<IntPtr, (float hp, bool boss, TowerRange range)> Units = new Dictionary<IntPtr, (float, bool, TowerRange)>();
@@ -51,6 +52,8 @@ namespace Tests
             Assert.False(info.isBoom);
             Assert.True(bar.IsDamage);
             Assert.Empty(bar.DamageNumberInfoQueue);
+            // The timer restarts at zero, then moves one frame.
+            Assert.Equal(Time.deltaTime, bar.DamageNumberTime);
             Assert.Equal(0f, bar.MainFade);
 
             bar.OnUpdate();
