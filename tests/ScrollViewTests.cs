@@ -89,11 +89,11 @@ namespace Tests
 
             // Freshly spawned items all stand at one height, and still sort and restack.
             var spawned = Content(1000);
-            var heights = new HashSet<float>();
             for (int i = 0; i < 20; i++) Rect("new" + i, new Vector2(100, 40), Vector2.zero, spawned);
             var fresh = View(spawned);
             fresh.m_MotionType = ScrollView.MotionType.Vertical;
             fresh.OnEnable();
+            var heights = new HashSet<float>();
             for (int i = 0; i < 20; i++) heights.Add(((RectTransform)spawned.GetChild(i)).anchoredPosition.y);
             Assert.Equal(20, heights.Count);
         }
