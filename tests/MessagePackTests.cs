@@ -76,7 +76,7 @@ namespace Tests
 
             formatter.Serialize(ref writer, value, options);
             Assert.Equal(formatter.Pointer, self);
-            Assert.Equal(new[] { writer.Pointer, value.Pointer, options.Pointer }, seen);
+            Assert.Equal(new[] { IL2CPP.il2cpp_object_unbox(writer.Pointer), value.Pointer, options.Pointer }, seen);
         }
 
         [Fact]
@@ -104,7 +104,7 @@ namespace Tests
             Native.On(Native.Method<MessagePackSerializerOptions>("get_Security"), (IntPtr instance, void** args, ref IntPtr exc) => security.Pointer);
             Native.On(Native.Method<MessagePackSecurity>("DepthStep"), (IntPtr instance, void** args, ref IntPtr exc) =>
             {
-                var d = (int*)IL2CPP.il2cpp_object_unbox((IntPtr)args[0]);
+                var d = (int*)args[0];
                 deepest = ++*d;
                 return IntPtr.Zero;
             });
@@ -129,6 +129,17 @@ namespace Tests
             Assert.Equal(1, headers);
             Assert.Equal(1, deepest);
             Assert.Equal(0, *depth);
+        }
+
+        [Fact]
+        public void Color32FormatterHandsTheNativeCallTheReadersData()
+        {
+            var reader = Boxed<MessagePackReader>();
+            *(int*)IL2CPP.il2cpp_object_unbox(reader.Pointer) = 200;
+            Native.On(Native.Method<Color32Formatter>("Deserialize"), (IntPtr instance, void** args, ref IntPtr exc) =>
+                Native.Box(new Color32((byte)*(int*)args[0], 0, 0, 255)));
+
+            Assert.Equal(200, new Color32Formatter().Deserialize(ref reader, null).r);
         }
 
         [Fact]

@@ -21,13 +21,13 @@ namespace Tests
             // What the native formatter does with the stream: the head goes out by the writer and back by the reader.
             Native.On(Native.Method<MiniBongSaveHeadFormatter>("Serialize"), (IntPtr self, void** args, ref IntPtr exc) =>
             {
-                Assert.Equal((writer.Pointer, options.Pointer), ((IntPtr)args[0], (IntPtr)args[2]));
+                Assert.Equal((IL2CPP.il2cpp_object_unbox(writer.Pointer), options.Pointer), ((IntPtr)args[0], (IntPtr)args[2]));
                 wire.Enqueue((IntPtr)args[1]);
                 return IntPtr.Zero;
             });
             Native.On(Native.Method<MiniBongSaveHeadFormatter>("Deserialize"), (IntPtr self, void** args, ref IntPtr exc) =>
             {
-                Assert.Equal((reader.Pointer, options.Pointer), ((IntPtr)args[0], (IntPtr)args[1]));
+                Assert.Equal((IL2CPP.il2cpp_object_unbox(reader.Pointer), options.Pointer), ((IntPtr)args[0], (IntPtr)args[1]));
                 return wire.Count > 0 ? wire.Dequeue() : IntPtr.Zero;
             });
 

@@ -45,7 +45,7 @@ public class DictionaryFormatterBase<TKey, TValue, TIntermediate, TEnumerator, T
     nint num;
     // Argument block for the native call: slot 0 is the reader, slot 1 the options.
     IntPtr* intPtr = stackalloc nint[2];
-    *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) reader);
+    *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) reader));
     *(IntPtr*) ((ulong) (IntPtr) intPtr + (ulong) 1 * (ulong) unchecked ((uint) sizeof (IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) options);
     // The reader must be non-null, while a null options is passed on as a zero pointer.
     IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(DictionaryFormatterBase<TKey, TValue, TIntermediate, TEnumerator, TDictionary>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_TDictionary_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr, out num);

@@ -26,7 +26,7 @@ namespace MessagePack
         {
             IntPtr exception;
             nint* arguments = stackalloc nint[1];
-            arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DepthStep_Public_Void_byref_MessagePackReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

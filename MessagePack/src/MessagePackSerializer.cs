@@ -134,9 +134,9 @@ namespace MessagePack
         public static unsafe T Deserialize<T>(ref MessagePackReader reader, MessagePackSerializerOptions options = null)
         {
             nint* arguments = stackalloc nint[2];
-            // The reader is passed as an object pointer, not unboxed. The NotNull conversion
+            // The reader is passed as a pointer to its unboxed data. The NotNull conversion
             // rejects a null reader before the call.
-            arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
             // The first use of this holder for a given T builds and caches the closed native
             // method.
@@ -217,7 +217,7 @@ namespace MessagePack
         public static unsafe bool TryDecompress(ref MessagePackReader reader, Il2CppSystem.Buffers.IBufferWriter<byte> writer)
         {
             nint* arguments = stackalloc nint[2];
-            arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(writer);
             nint result = InvokeMethod(TryDecompressMethod, 0, (void**)arguments);
             // The bool result comes back boxed like any value type and is read from its unboxed
@@ -455,10 +455,9 @@ namespace MessagePack
                     // native object throws here.
                     nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint* arguments = stackalloc nint[3];
-                    // The writer is a ref parameter but is handed over as an object pointer.
-                    // Changes the native side makes to its own copy do not come back through this
-                    // ref.
-                    arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+                    // The writer is a ref parameter, handed over as a pointer to its unboxed data,
+                    // so the native side writes to the same struct.
+                    arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
                     arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
                     arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
                     // The native delegate returns nothing, so its result pointer is ignored.
@@ -471,7 +470,7 @@ namespace MessagePack
                 {
                     nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint* arguments = stackalloc nint[5];
-                    arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+                    arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
                     arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
                     arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
                     arguments[3] = IL2CPP.Il2CppObjectBaseToPtr(callback);
@@ -487,7 +486,7 @@ namespace MessagePack
                 {
                     nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint* arguments = stackalloc nint[2];
-                    arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+                    arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
                     arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
                     // EndInvoke's native result is void, so nothing is read back.
                     InvokeMethod(EndInvokePtr, instance, (void**)arguments);
@@ -517,9 +516,9 @@ namespace MessagePack
                 {
                     nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint* arguments = stackalloc nint[2];
-                    // Like the writer delegate, the reader is sent as an object pointer and must
-                    // not be null.
-                    arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+                    // Like the writer delegate, the reader is sent as a pointer to its unboxed data
+                    // and must not be null.
+                    arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
                     arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
                     // The deserialized value comes back as a plain object; a zero result becomes
                     // null.
@@ -532,7 +531,7 @@ namespace MessagePack
                 {
                     nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint* arguments = stackalloc nint[4];
-                    arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+                    arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
                     arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
                     arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(callback);
                     arguments[3] = IL2CPP.Il2CppObjectBaseToPtr(@object);
@@ -545,7 +544,7 @@ namespace MessagePack
                 {
                     nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint* arguments = stackalloc nint[2];
-                    arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+                    arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
                     arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
                     // Returns the object the asynchronous call produced, or null for a zero
                     // pointer.

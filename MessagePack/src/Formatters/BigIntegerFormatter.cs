@@ -81,7 +81,7 @@ public sealed class BigIntegerFormatter : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* ptr = stackalloc nint[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
 		// BigInteger is a value type on the native side, so the wrapper's boxed object is unboxed
 		// and the raw data pointer is passed; a null value is rejected here.
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
@@ -99,7 +99,7 @@ public sealed class BigIntegerFormatter : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* ptr = stackalloc nint[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		// The result is a boxed native BigInteger, and the check on exc must come before it is
 		// used.

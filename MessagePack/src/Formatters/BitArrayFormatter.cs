@@ -73,7 +73,7 @@ public sealed class BitArrayFormatter : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Argument slots for the runtime call, in the same order as the native parameters.
 		nint* ptr = stackalloc nint[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
 		// A null BitArray is passed on as a zero pointer, unlike writer and this, which must not
 		// be null.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -91,7 +91,7 @@ public sealed class BitArrayFormatter : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* ptr = stackalloc nint[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_BitArray_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		if (exc != IntPtr.Zero)

@@ -41,7 +41,7 @@ public sealed class BooleanArrayFormatter : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num;
 		IntPtr* ptr = stackalloc IntPtr[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
 		// A null array is allowed and passes a zero pointer, leaving the native formatter to
 		// decide how null is written.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -57,7 +57,7 @@ public sealed class BooleanArrayFormatter : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num;
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		// The native result is a reference to a native bool array, or zero when the message held
 		// nil.

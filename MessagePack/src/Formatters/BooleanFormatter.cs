@@ -54,7 +54,7 @@ namespace MessagePack.Formatters
       IntPtr ptr;
       // Two argument slots in declared order, reader then options; options may be null.
       IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+      *intPtrPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
       *(intPtrPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(options);
       // The runtime returns the bool boxed as a native object.
       IntPtr num = IL2CPP.il2cpp_runtime_invoke(BooleanFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Boolean_byref_MessagePackReader_MessagePackSerializerOptions_0, this.Pointer, (void**) intPtrPtr, out ptr);

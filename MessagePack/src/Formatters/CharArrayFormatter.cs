@@ -83,7 +83,7 @@ public sealed class CharArrayFormatter : Il2CppSystem.Object
 		// One slot per native parameter, in the order of the native signature: writer, array,
 		// options.
 		void** obj = stackalloc void*[3];
-		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+		*obj = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
 		// The array and options may be null and pass through as zero pointers; the writer may not.
 		obj[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		obj[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
@@ -100,7 +100,7 @@ public sealed class CharArrayFormatter : Il2CppSystem.Object
 		IntPtr ptr = default;
 		// Two slots, in native order: reader, then options.
 		void** obj = stackalloc void*[2];
-		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+		*obj = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		obj[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_Char_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -36,7 +36,7 @@ namespace MessagePack.Formatters
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[3];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
             IntPtr exc;
@@ -51,7 +51,7 @@ namespace MessagePack.Formatters
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
             IntPtr exc;
             var r = IL2CPP.il2cpp_runtime_invoke(DateTimeArrayFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_DateTime_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);

@@ -70,7 +70,7 @@ public sealed class DateTimeFormatter : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default;
 		void** obj = stackalloc void*[2];
-		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+		*obj = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		obj[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_DateTime_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ptr);
 		// The exception check runs before the result is used, so a failed read throws instead of

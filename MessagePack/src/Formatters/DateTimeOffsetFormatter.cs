@@ -59,7 +59,7 @@ public sealed class DateTimeOffsetFormatter : Il2CppSystem.Object
         nint zero = IntPtr.Zero;
         // Two pointer slots hold the reader and options in the order the native method expects.
         void** ptr = stackalloc void*[2];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)reader);
+        *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)reader));
         // Options are optional; a null becomes a zero pointer instead of throwing.
         ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)options);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_DateTimeOffset_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);

@@ -55,7 +55,7 @@ namespace MessagePack.Formatters
       // Arguments are passed as a pointer array in declared order. The array may be null, because
       // only the writer goes through the not-null check.
       IntPtr* intPtrPtr = stackalloc IntPtr[3];
-      *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+      *intPtrPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
       *(intPtrPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(value);
       *(intPtrPtr + 2) = IL2CPP.Il2CppObjectBaseToPtr(options);
       // Native exceptions are reported through the out pointer and rethrown on the next line.
@@ -70,7 +70,7 @@ namespace MessagePack.Formatters
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr ptr;
       IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+      *intPtrPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
       *(intPtrPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(options);
       // A zero result pointer becomes null. Otherwise the object pool returns a managed wrapper
       // for the native array.

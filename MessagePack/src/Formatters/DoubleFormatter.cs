@@ -54,7 +54,7 @@ public sealed class DoubleFormatter : Il2CppSystem.Object
 	{
 		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* arguments = stackalloc IntPtr[2];
-		arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+		arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize, self, (void**)arguments, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -25,7 +25,7 @@ public class IMessagePackFormatter<T> : Il2CppObjectBase {
     nint num;
     nint* arr = stackalloc nint[2];
     // The reader must be non-null; options may be null and are passed as zero.
-    arr[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+    arr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
     arr[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
     // The virtual lookup needs this object's native pointer to find the implementation for its
     // actual class.

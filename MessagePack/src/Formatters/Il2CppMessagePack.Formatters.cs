@@ -62,7 +62,7 @@ namespace MessagePack.Formatters
             System.IntPtr* __args = stackalloc System.IntPtr[3];
             // The writer is required and throws before any native call if missing, while value and
             // options below may pass as a zero pointer.
-            __args[0]= IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+            __args[0]= IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
             // A null value is passed through as a zero pointer, so any null handling for it is
             // left to the native formatter.
             __args[1]= IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -80,7 +80,7 @@ namespace MessagePack.Formatters
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_ptr;
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            __args[0]= IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            __args[0]= IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             __args[1]= IL2CPP.Il2CppObjectBaseToPtr(options);
             System.IntPtr __0;
             // The native call returns a raw object pointer; it must be checked for an exception
@@ -158,7 +158,7 @@ namespace MessagePack.Formatters
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_ptr;
             System.IntPtr* __args = stackalloc System.IntPtr[3];
-            __args[0]= IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+            __args[0]= IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
             // A null version is passed as a zero pointer; only the writer and this object are
             // required to be non-null.
             __args[1]= IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -174,7 +174,7 @@ namespace MessagePack.Formatters
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_ptr;
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            __args[0]= IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            __args[0]= IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             __args[1]= IL2CPP.Il2CppObjectBaseToPtr(options);
             System.IntPtr __0;
             __0= IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Version_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
@@ -242,7 +242,7 @@ namespace MessagePack.Formatters
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_ptr;
             System.IntPtr* __args = stackalloc System.IntPtr[3];
-            __args[0]= IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+            __args[0]= IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
             // A null builder is passed as a zero pointer and left to the native formatter.
             __args[1]= IL2CPP.Il2CppObjectBaseToPtr(value);
             __args[2]= IL2CPP.Il2CppObjectBaseToPtr(options);
@@ -257,7 +257,7 @@ namespace MessagePack.Formatters
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_ptr;
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            __args[0]= IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            __args[0]= IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             __args[1]= IL2CPP.Il2CppObjectBaseToPtr(options);
             System.IntPtr __0;
             __0= IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_StringBuilder_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);

@@ -44,7 +44,7 @@ public sealed class NullableUInt64Formatter : Il2CppSystem.Object
         nint exc;
         // Arguments go in declared order; the nullable value is unboxed to pass a pointer to its
         // raw contents, and options may be null because it uses the non-throwing conversion.
-        var ptr = stackalloc nint[3] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(writer), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options) };
+        var ptr = stackalloc nint[3] { Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(writer)), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options) };
         var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NullableUInt64Formatter.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Nullable_1_UInt64_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Rethrows any exception raised inside the native call as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -56,7 +56,7 @@ public sealed class NullableUInt64Formatter : Il2CppSystem.Object
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc;
-        var ptr = stackalloc nint[2] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options) };
+        var ptr = stackalloc nint[2] { Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options) };
         var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NullableUInt64Formatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_UInt64_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // Wraps the returned pointer in a new managed Nullable rather than reading a plain ulong.

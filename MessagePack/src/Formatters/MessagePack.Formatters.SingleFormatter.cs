@@ -42,7 +42,7 @@ public sealed class SingleFormatter : Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc;
         // Reader is required; options may be null and is passed through as a zero pointer.
-        var ptr = stackalloc nint[2] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options) };
+        var ptr = stackalloc nint[2] { Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options) };
         var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SingleFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Single_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native result comes back boxed, so the float is read from the unboxed data rather

@@ -47,7 +47,7 @@ public sealed class UInt64ArrayFormatter : Il2CppSystem.Object
         nint exc;
         // The array and options both use the conversion that maps null to a zero pointer, so a
         // null array is passed on to native code as null; the writer must be non-null.
-        var ptr = stackalloc nint[3] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(writer), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options) };
+        var ptr = stackalloc nint[3] { Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(writer)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options) };
         var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UInt64ArrayFormatter.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_UInt64_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Converts a native exception into a managed throw after the call returns.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -59,7 +59,7 @@ public sealed class UInt64ArrayFormatter : Il2CppSystem.Object
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc;
-        var ptr = stackalloc nint[2] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options) };
+        var ptr = stackalloc nint[2] { Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options) };
         var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UInt64ArrayFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_UInt64_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer from native code becomes null, so callers must handle a null array as

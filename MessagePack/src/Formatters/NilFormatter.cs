@@ -32,7 +32,7 @@ public class NilFormatter : Il2CppSystem.Object {
   public unsafe virtual Nil Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options) {
     nint num;
     IntPtr* intPtr = stackalloc nint[2];
-    *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) reader);
+    *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) reader));
     *(IntPtr*) ((ulong) (IntPtr) intPtr + (ulong) 1 * (ulong) unchecked ((uint) sizeof (IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) options);
     IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NilFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nil_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr, out num);
     Il2CppException.RaiseExceptionIfNecessary(num);

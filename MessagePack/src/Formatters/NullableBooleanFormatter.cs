@@ -41,7 +41,7 @@ public sealed class NullableBooleanFormatter : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num;
 		IntPtr* ptr = stackalloc IntPtr[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
 		// The nullable is boxed, so its native pointer must be unboxed to pass the raw value slot
 		// the native method expects by value.
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
@@ -59,7 +59,7 @@ public sealed class NullableBooleanFormatter : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num;
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NullableBooleanFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_Boolean_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);

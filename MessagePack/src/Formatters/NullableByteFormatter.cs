@@ -79,7 +79,7 @@ public sealed class NullableByteFormatter : Il2CppSystem.Object
 		// The native invoke takes an array of argument pointers in declaration order: writer,
 		// value, options.
 		IntPtr* reference = stackalloc IntPtr[3];
-		reference[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+		reference[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
 		// The nullable value is passed as a pointer to its unboxed data rather than as an object
 		// reference.
 		reference[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
@@ -96,7 +96,7 @@ public sealed class NullableByteFormatter : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* reference = stackalloc IntPtr[2];
-		reference[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+		reference[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		reference[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NullableByteFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_Byte_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -69,7 +69,7 @@ public sealed class NullableDateTimeFormatter : Il2CppSystem.Object
 		IntPtr ptr = default;
 		// Three slots in native parameter order: writer, nullable value, options.
 		void** obj = stackalloc void*[3];
-		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+		*obj = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
 		// The nullable is a value type on the native side, so the slot gets a pointer to its
 		// unboxed data rather than the boxed object; the value wrapper must not be null.
 		obj[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
@@ -87,7 +87,7 @@ public sealed class NullableDateTimeFormatter : Il2CppSystem.Object
 		IntPtr ptr = default;
 		// Two slots in native order: reader, then options.
 		void** obj = stackalloc void*[2];
-		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+		*obj = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		obj[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_DateTime_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ptr);
 		// Native errors are raised before the result pointer is wrapped.

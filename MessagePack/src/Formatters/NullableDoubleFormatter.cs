@@ -60,7 +60,7 @@ namespace MessagePack.Formatters
       // The native call takes an array of pointers, one per argument in declared order: writer,
       // value, options.
       IntPtr* intPtrPtr = stackalloc IntPtr[3];
-      *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+      *intPtrPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
       *(intPtrPtr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
       *(intPtrPtr + 2) = IL2CPP.Il2CppObjectBaseToPtr(options);
       // A non-null exception pointer from this call is turned into a managed throw on the next
@@ -76,7 +76,7 @@ namespace MessagePack.Formatters
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr ptr;
       IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+      *intPtrPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
       *(intPtrPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(options);
       // The nullable result comes back as a native pointer and is wrapped rather than unboxed.
       IntPtr num = IL2CPP.il2cpp_runtime_invoke(NullableDoubleFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_Double_byref_MessagePackReader_MessagePackSerializerOptions_0, this.Pointer, (void**) intPtrPtr, out ptr);

@@ -61,7 +61,7 @@ public class NullableNilFormatter : Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         IntPtr* args = stackalloc IntPtr[3];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
         // The native method takes the nullable by value, so it gets a pointer to the unboxed
         // payload rather than the box. value itself must not be null.
         args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
@@ -78,7 +78,7 @@ public class NullableNilFormatter : Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         IntPtr* args = stackalloc IntPtr[2];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_Nil_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -67,7 +67,7 @@ public sealed class NullableSByteFormatter : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Three argument slots in native signature order: writer, value, options.
 		IntPtr* reference = stackalloc IntPtr[3];
-		reference[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+		reference[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
 		// The nullable is passed as a pointer to its unboxed contents, and the wrapper must be
 		// non-null.
 		reference[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
@@ -84,7 +84,7 @@ public sealed class NullableSByteFormatter : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* reference = stackalloc IntPtr[2];
-		reference[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+		reference[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		reference[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NullableSByteFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_SByte_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);

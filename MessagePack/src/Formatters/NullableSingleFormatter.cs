@@ -61,7 +61,7 @@ public sealed class NullableSingleFormatter : Il2CppSystem.Object
 	{
 		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* arguments = stackalloc IntPtr[3];
-		arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+		arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
 		// The nullable is boxed as a native object and then unboxed, so the native method gets a
 		// pointer to the raw value. A null wrapper is rejected rather than passed.
 		arguments[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
@@ -77,7 +77,7 @@ public sealed class NullableSingleFormatter : Il2CppSystem.Object
 	{
 		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* arguments = stackalloc IntPtr[2];
-		arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+		arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize, self, (void**)arguments, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);

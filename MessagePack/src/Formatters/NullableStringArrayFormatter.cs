@@ -31,7 +31,7 @@ namespace MessagePack.Formatters
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = stackalloc void*[3];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+            *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStringArray_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
@@ -46,7 +46,7 @@ namespace MessagePack.Formatters
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = stackalloc void*[2];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
             // Native array pointer; only valid once the exception check has passed.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStringArray_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);

@@ -30,7 +30,7 @@ namespace MessagePack.Formatters
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = stackalloc void*[3];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+            *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
             // The managed string is copied into a new native string for the call; a null string
             // becomes a zero pointer.
             ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
@@ -47,7 +47,7 @@ namespace MessagePack.Formatters
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = stackalloc void*[2];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
             // Native string pointer, converted only after the exception check.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_String_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);

@@ -64,7 +64,7 @@ public sealed class NullableUInt32Formatter : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Slot order must match the native signature: writer, value, options.
         IntPtr* ptr = stackalloc IntPtr[3];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
         // The nullable is passed as a pointer to its unboxed data, so value must be non-null here
         // even when it holds no number.
         ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
@@ -81,7 +81,7 @@ public sealed class NullableUInt32Formatter : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
         IntPtr exc;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_UInt32_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);

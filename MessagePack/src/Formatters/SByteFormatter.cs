@@ -69,7 +69,7 @@ public sealed class SByteFormatter : Il2CppSystem.Object
 		IntPtr* reference = stackalloc IntPtr[2];
 		// Argument order must match the native signature: reader first, then options. Options may
 		// be null.
-		reference[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+		reference[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		reference[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SByteFormatter.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_SByte_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);

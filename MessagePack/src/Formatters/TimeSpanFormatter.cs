@@ -59,7 +59,7 @@ public sealed class TimeSpanFormatter : Il2CppSystem.Object
         nint zero = IntPtr.Zero;
         // Argument block for the native call: slot 0 is the reader, slot 1 the options.
         void** ptr = stackalloc void*[2];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)reader);
+        *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)reader));
         // Null options pass through as a zero pointer.
         ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)options);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_TimeSpan_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);

@@ -61,7 +61,7 @@ public sealed class UInt32ArrayFormatter : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Arguments are laid out as writer, array, options to match the native method.
         IntPtr* ptr = stackalloc IntPtr[3];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
         // A null array is allowed and passed as a zero pointer, leaving the native formatter to
         // decide how to write it.
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -79,7 +79,7 @@ public sealed class UInt32ArrayFormatter : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Two slots: reader first, then options.
         IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
         IntPtr exc;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_UInt32_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);

@@ -83,13 +83,13 @@ namespace MessagePack.Formatters
             // The result is discarded. The call only makes the method fail before any argument
             // work when this wrapper has no native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var param0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+            var param0 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
             // value and options may be null and go through as a zero pointer. Only the receiver
             // and the writer are required.
             var param1 = IL2CPP.Il2CppObjectBaseToPtr(value);
             var param2 = IL2CPP.Il2CppObjectBaseToPtr(options);
-            // Slot order must match the native parameter order: writer, value, options. Each slot
-            // holds an object pointer, or zero for a null argument.
+            // Slot order must match the native parameter order: writer, value, options. The writer
+            // slot holds its unboxed data, each other slot an object pointer, or zero for null.
             var methodParams = stackalloc IntPtr[3];
             methodParams[0] = param0;
             methodParams[1] = param1;
@@ -105,7 +105,7 @@ namespace MessagePack.Formatters
         public unsafe Il2CppArrayBase<T> Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var param0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            var param0 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             var param1 = IL2CPP.Il2CppObjectBaseToPtr(options);
             var methodParams = stackalloc IntPtr[2];
             methodParams[0] = param0;
@@ -167,7 +167,7 @@ namespace MessagePack.Formatters
         public unsafe void Serialize(ref MessagePackWriter writer, Il2CppSystem.ArraySegment<byte> value, MessagePackSerializerOptions options)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var param0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+            var param0 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
             // ArraySegment<byte> is a value type, so the wrapper holds a boxed native copy.
             // Unboxing gives a pointer to the struct data, which is the form il2cpp_runtime_invoke
             // takes for value-type arguments. Because of the NotNull conversion, the segment
@@ -187,7 +187,7 @@ namespace MessagePack.Formatters
         public unsafe Il2CppSystem.ArraySegment<byte> Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var param0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            var param0 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             var param1 = IL2CPP.Il2CppObjectBaseToPtr(options);
             var methodParams = stackalloc IntPtr[2];
             methodParams[0] = param0;
@@ -237,7 +237,7 @@ namespace MessagePack.Formatters
         public unsafe void Serialize(ref MessagePackWriter writer, Il2CppSystem.Collections.Generic.List<T> value, MessagePackSerializerOptions options)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var param0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+            var param0 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
             var param1 = IL2CPP.Il2CppObjectBaseToPtr(value);
             var param2 = IL2CPP.Il2CppObjectBaseToPtr(options);
             var methodParams = stackalloc IntPtr[3];
@@ -253,7 +253,7 @@ namespace MessagePack.Formatters
         public unsafe Il2CppSystem.Collections.Generic.List<T> Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var param0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            var param0 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             var param1 = IL2CPP.Il2CppObjectBaseToPtr(options);
             var methodParams = stackalloc IntPtr[2];
             methodParams[0] = param0;

@@ -53,7 +53,7 @@ public sealed class QuaternionFormatter : Il2CppSystem.Object
         // Slot 0 holds the reader, which must not be null. Slot 1 holds options, and a null
         // options value is passed as zero.
         nint* param = stackalloc nint[2];
-        *param = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+        *param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
         *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(options);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Quaternion_byref_MessagePackReader_MessagePackSerializerOptions_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);

@@ -21,7 +21,7 @@ namespace MessagePack.Unity
             // sizeof(nint) is just 3 slots, e.g. 24 bytes on a 64-bit process, laid out in the
             // order the native Serialize declares its parameters.
             IntPtr* ptr = stackalloc nint[(int)(checked(unchecked(3u * unchecked((uint)sizeof(nint))) / unchecked((uint)sizeof(nint))))];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+            *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
             // Index math reduces to slot 1; value is passed with the nullable conversion, so a
             // null curve reaches the native formatter as a zero pointer rather than failing here.
             ptr[checked((nuint)1u * (nuint)unchecked((uint)sizeof(nint)) / (nuint)unchecked((uint)sizeof(nint)))] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -43,7 +43,7 @@ namespace MessagePack.Unity
             // Two slots, reader then options, matching the native Deserialize parameter order;
             // changing the order passes the options where the reader is expected.
             IntPtr* ptr = stackalloc nint[(int)(checked(unchecked(2u * unchecked((uint)sizeof(nint))) / unchecked((uint)sizeof(nint))))];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             ptr[checked((nuint)1u * (nuint)unchecked((uint)sizeof(nint)) / (nuint)unchecked((uint)sizeof(nint)))] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
             var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_AnimationCurve_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -112,7 +112,7 @@ namespace MessagePack.Unity
             nint num;
             // Two slots: reader in slot 0 and options in slot 1.
             IntPtr* ptr = stackalloc nint[(int)(checked(unchecked(2u * unchecked((uint)sizeof(nint))) / unchecked((uint)sizeof(nint))))];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             ptr[checked((nuint)1u * (nuint)unchecked((uint)sizeof(nint)) / (nuint)unchecked((uint)sizeof(nint)))] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
             var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Matrix4x4_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -166,7 +166,7 @@ namespace MessagePack.Unity
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num;
             IntPtr* ptr = stackalloc nint[(int)(checked(unchecked(2u * unchecked((uint)sizeof(nint))) / unchecked((uint)sizeof(nint))))];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             ptr[checked((nuint)1u * (nuint)unchecked((uint)sizeof(nint)) / (nuint)unchecked((uint)sizeof(nint)))] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
             var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_GradientColorKey_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -210,7 +210,7 @@ namespace MessagePack.Unity
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num;
             IntPtr* ptr = stackalloc nint[(int)(checked(unchecked(2u * unchecked((uint)sizeof(nint))) / unchecked((uint)sizeof(nint))))];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             ptr[checked((nuint)1u * (nuint)unchecked((uint)sizeof(nint)) / (nuint)unchecked((uint)sizeof(nint)))] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
             var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_GradientAlphaKey_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -253,7 +253,7 @@ namespace MessagePack.Unity
             nint num;
             // Three slots: writer, gradient, options, in the native parameter order.
             IntPtr* ptr = stackalloc nint[(int)(checked(unchecked(3u * unchecked((uint)sizeof(nint))) / unchecked((uint)sizeof(nint))))];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+            *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
             // A null gradient is passed through as a zero pointer, leaving the native formatter to
             // decide how nil is written.
             ptr[checked((nuint)1u * (nuint)unchecked((uint)sizeof(nint)) / (nuint)unchecked((uint)sizeof(nint)))] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -269,7 +269,7 @@ namespace MessagePack.Unity
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num;
             IntPtr* ptr = stackalloc nint[(int)(checked(unchecked(2u * unchecked((uint)sizeof(nint))) / unchecked((uint)sizeof(nint))))];
-            *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            *ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             ptr[checked((nuint)1u * (nuint)unchecked((uint)sizeof(nint)) / (nuint)unchecked((uint)sizeof(nint)))] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
             var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Gradient_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);

@@ -33,7 +33,7 @@ namespace MessagePack.Unity
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Slots in native parameter order: reader, then options, which may be null.
             System.IntPtr* arguments = stackalloc System.IntPtr[2];
-            *arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             System.IntPtr* optionsArgument = arguments + 1;
             *optionsArgument = IL2CPP.Il2CppObjectBaseToPtr(options);
             System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Vector3Int_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);

@@ -56,7 +56,7 @@ public sealed class GridSlotSaveFormatter : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		var __args = stackalloc IntPtr[3];
-		__args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+		__args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(writer));
 		// A null value is passed as a null native pointer rather than rejected; how it is written
 		// is left to the native formatter.
 		__args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -79,7 +79,7 @@ public sealed class GridSlotSaveFormatter : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		var __args = stackalloc IntPtr[2];
-		__args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+		__args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		__args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
 		nint ret =
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(

@@ -51,7 +51,7 @@ public sealed class MasterAttrFormatter : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		var __args = stackalloc IntPtr[2];
-		__args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+		__args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 		__args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
 		nint ret =
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
