@@ -14,7 +14,7 @@ namespace Tests
     public unsafe class FancyScrollViewExampleTests
     {
         [Fact]
-        public void TabShowsItsIndexAndAClickSelectsIt()
+        public void TabShowsItsItemsMessageAndAClickSelectsIt()
         {
             var context = new Example06.Context();
             context.SelectedIndex = -1;
@@ -24,7 +24,8 @@ namespace Tests
             tab.message = tab.gameObject.AddComponent<Text>();
             tab.button = tab.gameObject.AddComponent<Button>();
 
-            tab.UpdateContent(null);
+            Native.On(Native.Method<Example06.ItemData>("get_Message"), (IntPtr instance, void** args, ref IntPtr exc) => IL2CPP.ManagedStringToIl2Cpp("Settings"));
+            tab.UpdateContent(new Example06.ItemData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Example06.ItemData>.NativeClassPtr)));
             tab.Initialize();
             tab.button.onClick.Invoke();
             Assert.Equal(-1, context.SelectedIndex);
@@ -32,7 +33,7 @@ namespace Tests
             context.OnCellClicked = (Action<int>)(index => context.SelectedIndex = index);
             tab.button.onClick.Invoke();
 
-            Assert.Equal("3", tab.message.text);
+            Assert.Equal("Settings", tab.message.text);
             Assert.Equal(3, context.SelectedIndex);
         }
 

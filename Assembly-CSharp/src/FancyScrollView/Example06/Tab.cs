@@ -40,7 +40,7 @@ namespace FancyScrollView.Example06
 
         public override void UpdateContent(ItemData itemData)
         {
-            message.text = Index.ToString();
+            message.text = itemData.Message;
         }
 
         /// <summary>
