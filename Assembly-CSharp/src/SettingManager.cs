@@ -37,13 +37,23 @@ public partial class SettingManager : StuffObject<SettingManager>
 		}
 		// Keys are the selectable caps. Key 0 maps to 3000 so the "no cap" choice still passes a
 		// number to Screen.SetResolution.
+		this.FPSDict.Add(29, 29);
+		this.FPSDict.Add(30, 30);
+		this.FPSDict.Add(59, 59);
 		this.FPSDict.Add(60, 60);
+		this.FPSDict.Add(119, 119);
 		this.FPSDict.Add(120, 120);
+		this.FPSDict.Add(143, 143);
 		this.FPSDict.Add(144, 144);
+		this.FPSDict.Add(149, 149);
 		this.FPSDict.Add(150, 150);
+		this.FPSDict.Add(164, 164);
 		this.FPSDict.Add(165, 165);
+		this.FPSDict.Add(179, 179);
 		this.FPSDict.Add(180, 180);
+		this.FPSDict.Add(199, 199);
 		this.FPSDict.Add(200, 200);
+		this.FPSDict.Add(239, 239);
 		this.FPSDict.Add(240, 240);
 		this.FPSDict.Add(0, 3000);
 		// Keys must stay contiguous from 0, because the loop below copies entries by index into
@@ -277,6 +287,7 @@ public partial class SettingManager : StuffObject<SettingManager>
 			{
 				SettingManager.SettingValue.RenderScale = value;
 			}
+			this.ScreenIndex = this.RenderScaleValue;
 			// Every change is applied immediately, and that includes a Hard-mode override.
 			this.Refresh();
 		}
@@ -309,19 +320,20 @@ public partial class SettingManager : StuffObject<SettingManager>
 	{
 		get
 		{
-			// Any stored value that is not a key of _FPSDict is replaced by 1 on read.
+			// Any stored value that is not a key of _FPSDict is replaced on read by 29, the option
+			// at position 1.
 			if (!this._FPSDict.ContainsKey(SettingManager.SettingValue.FPS))
 			{
-				SettingManager.SettingValue.FPS = 1;
+				SettingManager.SettingValue.FPS = 29;
 			}
 			return SettingManager.SettingValue.FPS;
 		}
 		set
 		{
-			// Hard mode ignores the requested value and pins 7.
+			// Hard mode ignores the requested value and pins 143, the option at position 7.
 			if (this.Mode == Mode.Hard)
 			{
-				SettingManager.SettingValue.FPS = 7;
+				SettingManager.SettingValue.FPS = 143;
 			}
 			else
 			{
