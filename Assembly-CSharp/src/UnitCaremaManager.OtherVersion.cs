@@ -264,6 +264,17 @@ public partial class UnitCaremaManager : StuffObject<UnitCaremaManager>,ISinglet
             }
         }
 
+        // The record found may be a shared preset, so the unit gets its own record with the
+        // preset's placement, and the fields below are written to that one.
+        UnitCramemaData preset = data;
+        data = new UnitCramemaData();
+        data.mode = preset.mode;
+        data.custompositon = preset.custompositon;
+        data.offset = preset.offset;
+        data.offsetcamera = preset.offsetcamera;
+        data.cameraposition = preset.cameraposition;
+        data.scale = preset.scale;
+
         if (data.custompositon)
         {
             data.port = 30 * unit.data.line + unit.data.grid;
