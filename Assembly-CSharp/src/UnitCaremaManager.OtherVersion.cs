@@ -269,6 +269,7 @@ public partial class UnitCaremaManager : StuffObject<UnitCaremaManager>,ISinglet
         UnitCramemaData preset = data;
         data = new UnitCramemaData();
         data.mode = preset.mode;
+        data.left = preset.left;
         data.custompositon = preset.custompositon;
         data.offset = preset.offset;
         data.offsetcamera = preset.offsetcamera;
