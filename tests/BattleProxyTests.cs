@@ -6,6 +6,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>The battle's proxies: skills, buffs, AI, effects, maps and stages hand their calls to the runtime.</summary>
+    [Collection("Engine")]
     public unsafe class BattleProxyTests
     {
         static Unit NewUnit() => new GameObject("Unit").AddComponent<Unit>();

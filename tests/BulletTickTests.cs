@@ -9,6 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>The battle tick: BulletManager births prepared bullets, steps the others and lets queued ones go.</summary>
+    [Collection("Engine")]
     public unsafe class BulletTickTests
     {
         static List<string> CallsOn(BulletBase bullet) =>
